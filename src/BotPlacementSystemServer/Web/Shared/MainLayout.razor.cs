@@ -12,7 +12,6 @@ using MudBlazor.Utilities;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Security.Cryptography;
-using SPTarkov.Common.Extensions;
 
 namespace BotPlacementSystemServer.Web.Shared;
 

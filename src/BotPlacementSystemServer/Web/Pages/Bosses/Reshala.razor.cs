@@ -6,7 +6,6 @@ using BotPlacementSystemServer.Web.Shared;
 using Microsoft.AspNetCore.Components;
 using BotPlacementSystemServer.Globals;
 using MudBlazor;
-using SPTarkov.DI.Annotations;
 using static BotPlacementSystemServer.Web.Core.Utils;
 
 namespace BotPlacementSystemServer.Web.Pages.Bosses;

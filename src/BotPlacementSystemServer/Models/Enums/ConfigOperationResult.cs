@@ -1,0 +1,8 @@
+namespace BotPlacementSystemServer.Models.Enums;
+
+public enum ConfigOperationResult
+{
+    Success,
+    ActiveProcess,
+    Failure
+}
