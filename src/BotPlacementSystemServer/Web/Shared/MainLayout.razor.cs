@@ -215,12 +215,12 @@ public partial class MainLayout : LayoutComponentBase
     public static void EnableUnsavedChangesButton()
     {
         _unsavedChanges = true;
-        _app?.StateHasChanged();
+        _app?.InvokeAsync(_app.StateHasChanged);
     }
 
     public static void TriggerUIRefresh()
     {
-        _app?.StateHasChanged();
+        _app?.InvokeAsync(_app.StateHasChanged);
         return;
     }
 
