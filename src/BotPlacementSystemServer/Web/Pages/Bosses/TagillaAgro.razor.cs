@@ -610,4 +610,19 @@ public partial class TagillaAgro
             Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagillaAgro.BossZone.GroundZeroHigh, "_tagillaAgro_GroundZeroHigh_SpawnZones");
         }
     }
+
+    private void On_TagillaAgro_GroundZeroHigh_SpawnZonesChanged(IEnumerable<string> selected)
+    {
+        _tagillaAgro_GroundZeroHigh_SpawnZones = [.. selected];
+    }
+
+    private void undo_TagillaAgro_GroundZeroHigh_SpawnZones()
+    {
+        _tagillaAgro_GroundZeroHigh_SpawnZones = [ModConfig.OriginalConfig.BossConfig.BossTagillaAgro.BossZone.GroundZeroHigh];
+    }
+
+    private void default_TagillaAgro_GroundZeroHigh_SpawnZones()
+    {
+        _tagillaAgro_GroundZeroHigh_SpawnZones = [];
+    }
 }
