@@ -1,0 +1,77 @@
+using System.Text.Json;
+using BotPlacementSystemServer.Globals;
+using BotPlacementSystemServer.Web.Pages.General;
+using BotPlacementSystemServer.Web.Shared;
+using Microsoft.AspNetCore.Components;
+using MudBlazor;
+
+namespace BotPlacementSystemServer.Tests;
+
+public class GeneralPagesTests : PageTest
+{
+    private static IRenderedComponent<MudNumericField<int>> IntField<TPage>(IRenderedComponent<MainLayout> layout, string label) where TPage : class, IComponent =>
+        layout.FindComponent<TPage>().FindComponents<MudNumericField<int>>().Single(f => f.Instance.Label == label);
+
+    private static IRenderedComponent<MudSwitch<bool>> Switch<TPage>(IRenderedComponent<MainLayout> layout, string label) where TPage : class, IComponent =>
+        layout.FindComponent<TPage>().FindComponents<MudSwitch<bool>>().Single(s => s.Instance.Label == label);
+
+    private JsonElement FileSection(string section, string sub) =>
+        JsonDocument.Parse(File.ReadAllText(ConfigFile)).RootElement.GetProperty(section).GetProperty(sub);
+
+    [Fact]
+    public void Pmc_page_changes_are_pending_undone_saved_and_defaulted()
+    {
+        var layout = RenderPage<PMCConfig>();
+
+        // Max of the Customs pair: the pair's one Undo must show for either of its two names.
+        IntField<PMCConfig>(layout, "Customs - Max").Find("input").Change("12");
+        Switch<PMCConfig>(layout, "Wave PMCs").Find("input").Change(true);
+
+        Assert.Equal(12, ModConfig.Config.PmcConfig.StartingPMCs.MapLimits.Customs.Max);
+        Assert.True(ModConfig.Config.PmcConfig.Waves.Enable);
+        Assert.Equal(["_pmc_Starting_MapLimits_Customs_Max", "_pmc_WavePMCsEnabled"], MainLayout.pendingChanges);
+        Assert.Contains("2 Unsaved changes", layout.Markup);
+
+        IconButtons<PMCConfig>(layout, Icons.Material.Filled.Undo)[0].Find("button").Click();
+        Assert.Equal(10, ModConfig.Config.PmcConfig.StartingPMCs.MapLimits.Customs.Max);
+        Assert.Equal(["_pmc_WavePMCsEnabled"], MainLayout.pendingChanges);
+
+        ClickButton(layout, "Save Config");
+        layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
+        Assert.True(FileSection("PmcConfig", "Waves").GetProperty("Enable").GetBoolean());
+
+        // Saved on, default off: the switch's Default is now the only one on the page.
+        var defaults = IconButtons<PMCConfig>(layout, Icons.Material.Filled.Settings);
+        Assert.Single(defaults);
+        defaults[0].Find("button").Click();
+        Assert.False(ModConfig.Config.PmcConfig.Waves.Enable);
+        Assert.Equal(["_pmc_WavePMCsEnabled"], MainLayout.pendingChanges);
+    }
+
+    [Fact]
+    public void Scav_page_changes_are_pending_undone_saved_and_reloaded()
+    {
+        var layout = RenderPage<ScavConfig>();
+
+        IntField<ScavConfig>(layout, "Customs - Max Scavs").Find("input").Change("7");
+        Switch<ScavConfig>(layout, "Starting Marksman").Find("input").Change(false);
+
+        Assert.Equal(7, ModConfig.Config.ScavConfig.StartingScavs.MaxBotSpawns.Customs);
+        Assert.False(ModConfig.Config.ScavConfig.StartingScavs.StartingMarksman);
+        Assert.Equal(["_scav_Starting_MapLimits_Customs", "_scav_Starting_MarksmanEnabled"], MainLayout.pendingChanges);
+
+        // The Marksman row comes first on the page.
+        IconButtons<ScavConfig>(layout, Icons.Material.Filled.Undo)[0].Find("button").Click();
+        Assert.True(ModConfig.Config.ScavConfig.StartingScavs.StartingMarksman);
+        Assert.Equal(["_scav_Starting_MapLimits_Customs"], MainLayout.pendingChanges);
+
+        ClickButton(layout, "Save Config");
+        layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
+        Assert.Equal(7, FileSection("ScavConfig", "StartingScavs").GetProperty("MaxBotSpawns").GetProperty("Customs").GetInt32());
+
+        ClickButton(layout, "Reload Config");
+        layout.WaitForAssertion(() => Assert.Contains("Config reloaded successfully.", layout.Markup));
+        Assert.Equal(7, ModConfig.Config.ScavConfig.StartingScavs.MaxBotSpawns.Customs);
+        Assert.Equal(7, IntField<ScavConfig>(layout, "Customs - Max Scavs").Instance.Value);
+    }
+}
