@@ -1,12 +1,19 @@
 using System.Collections.Generic;
 using System.Linq;
 using BotPlacementSystemServer.Web.Core;
+using BotPlacementSystemServer.Web.Shared;
 using Microsoft.AspNetCore.Components;
 
 namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
 public partial class CultistPriest : ComponentBase
 {
+    /// <summary>
+    /// The layout cascades itself. Taking it makes this page render again with the layout, so the
+    /// fields and the Undo/Default buttons follow Save and Reload.
+    /// </summary>
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     /// <summary>
     /// Each property below reads and writes the live config directly, so the page has no copy of
     /// its own to keep in sync. Every setter passes the new value, the loaded value from
@@ -601,7 +608,8 @@ public partial class CultistPriest : ComponentBase
     }
 
     /// <summary>
-    /// Shoreline has a spawn chance but no spawn-zone property or zone field on this page.
+    /// Shoreline's spawn chance ends this part; its undo/default methods and its zones are in
+    /// CultistPriest.2.razor.cs.
     /// </summary>
     private int _sectantPriest_Shoreline_SpawnChance
     {
