@@ -1,12 +1,41 @@
 using Microsoft.AspNetCore.Components;
 using BotPlacementSystemServer.Globals;
 using BotPlacementSystemServer.Web.Core;
+using BotPlacementSystemServer.Web.Shared;
 using static BotPlacementSystemServer.Web.Core.Utils;
 
 namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
 public partial class KillaAgro : ComponentBase
 {
+    /// <summary>
+    /// The layout cascades itself. Taking it makes this page render again with the layout, so the
+    /// fields and the Undo/Default buttons follow Save and Reload.
+    /// </summary>
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
+    private const string TooltipBossKillaAgroSpawnZones = "Turns the spawn override for this boss on or off. While it is off, the settings below cannot be changed. Default is Enabled.";
+    private const string TooltipBossKillaAgroTime = "The time in seconds at which this boss spawns. Default is -1.";
+    private const string TooltipBossKillaAgroSpawnChance = "Each map below has its own spawn chance and its own spawn zones.";
+    private const string TooltipBossKillaAgroSpawnChanceCustoms = "The chance (0 - 100%) for this boss to spawn on Customs. Default is 0.";
+    private const string TooltipBossKillaAgroSpawnChanceFactoryDay = "The chance (0 - 100%) for this boss to spawn on Factory Day. Default is 0.";
+    private const string TooltipBossKillaAgroSpawnChanceFactoryNight = "The chance (0 - 100%) for this boss to spawn on Factory Night. Default is 0.";
+    private const string TooltipBossKillaAgroSpawnChanceInterchange = "The chance (0 - 100%) for this boss to spawn on Interchange. Default is 0.";
+    private const string TooltipBossKillaAgroSpawnChanceLabs = "The chance (0 - 100%) for this boss to spawn on Labs. Default is 0.";
+    private const string TooltipBossKillaAgroSpawnChanceLighthouse = "The chance (0 - 100%) for this boss to spawn on Lighthouse. Default is 0.";
+    private const string TooltipBossKillaAgroSpawnChanceReserve = "The chance (0 - 100%) for this boss to spawn on Reserve. Default is 0.";
+    private const string TooltipBossKillaAgroSpawnChanceGroundZero = "The chance (0 - 100%) for this boss to spawn on Ground Zero. Default is 0.";
+    private const string TooltipBossKillaAgroSpawnChanceGroundZeroHigh = "The chance (0 - 100%) for this boss to spawn on Ground Zero (20+). Default is 0.";
+    private const string TooltipBossKillaAgroSpawnZonesCustoms = "The zones this boss can spawn in on Customs. Leave empty and the boss can spawn in all of them. Default is None.";
+    private const string TooltipBossKillaAgroSpawnZonesFactoryDay = "The zones this boss can spawn in on Factory Day. Leave empty and the boss can spawn in all of them. Default is None.";
+    private const string TooltipBossKillaAgroSpawnZonesFactoryNight = "The zones this boss can spawn in on Factory Night. Leave empty and the boss can spawn in all of them. Default is None.";
+    private const string TooltipBossKillaAgroSpawnZonesInterchange = "The zones this boss can spawn in on Interchange. Leave empty and the boss can spawn in all of them. Default is None.";
+    private const string TooltipBossKillaAgroSpawnZonesLabs = "The zones this boss can spawn in on Labs. Leave empty and the boss can spawn in all of them. Default is None.";
+    private const string TooltipBossKillaAgroSpawnZonesLighthouse = "The zones this boss can spawn in on Lighthouse. Leave empty and the boss can spawn in all of them. Default is None.";
+    private const string TooltipBossKillaAgroSpawnZonesReserve = "The zones this boss can spawn in on Reserve. Leave empty and the boss can spawn in all of them. Default is None.";
+    private const string TooltipBossKillaAgroSpawnZonesGroundZero = "The zones this boss can spawn in on Ground Zero. Leave empty and the boss can spawn in all of them. Default is None.";
+    private const string TooltipBossKillaAgroSpawnZonesGroundZeroHigh = "The zones this boss can spawn in on Ground Zero (20+). Leave empty and the boss can spawn in all of them. Default is None.";
+
     /// <summary>
     /// Every property on this page passes UpdateView the new value, the value from OriginalConfig,
     /// and its own name as a string. That name is the only link to the property, so it must be kept
