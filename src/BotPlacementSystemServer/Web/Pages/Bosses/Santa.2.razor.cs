@@ -5,8 +5,6 @@ using Microsoft.AspNetCore.Components;
 
 namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
-[Layout(typeof(MainLayout))]
-[Route("/botplacementsystem/bossconfig/santa")]
 public partial class Santa : ComponentBase
 {
     /// <summary>

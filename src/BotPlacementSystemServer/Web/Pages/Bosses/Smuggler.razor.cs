@@ -578,4 +578,34 @@ public partial class Smuggler : ComponentBase
         // Ground Zero High defaults to 0.
         _arenaFighterEvent_GroundZeroHigh_SpawnChance = 0;
     }
+
+    private List<string> _arenaFighterEvent_GroundZeroHigh_SpawnZones
+    {
+        get => Globals.ModConfig.Config.BossConfig.ArenaFighterEvent.BossZone.GroundZeroHigh.Split(',').ToList();
+        set
+        {
+            if (!value.Any())
+            {
+                Globals.ModConfig.Config.BossConfig.ArenaFighterEvent.BossZone.GroundZeroHigh = "";
+                Utils.UpdateView("", Globals.ModConfig.OriginalConfig.BossConfig.ArenaFighterEvent.BossZone.GroundZeroHigh, nameof(_arenaFighterEvent_GroundZeroHigh_SpawnZones));
+                return;
+            }
+
+            // Same join-and-trim rule as above.
+            var text = string.Join(',', value).TrimStart(',');
+            Globals.ModConfig.Config.BossConfig.ArenaFighterEvent.BossZone.GroundZeroHigh = text;
+            Utils.UpdateView(text, Globals.ModConfig.OriginalConfig.BossConfig.ArenaFighterEvent.BossZone.GroundZeroHigh, nameof(_arenaFighterEvent_GroundZeroHigh_SpawnZones));
+        }
+    }
+
+    private void On_Smugglers_GroundZeroHigh_SpawnZonesChanged(IEnumerable<string> selected)
+    {
+        _arenaFighterEvent_GroundZeroHigh_SpawnZones = selected.ToList();
+    }
+
+    private void undo_Smugglers_GroundZeroHigh_SpawnZones()
+    {
+        // The original string is restored as a single list item.
+        _arenaFighterEvent_GroundZeroHigh_SpawnZones = [Globals.ModConfig.OriginalConfig.BossConfig.ArenaFighterEvent.BossZone.GroundZeroHigh];
+    }
 }

@@ -582,4 +582,15 @@ public partial class TagillaHelperAgro : ComponentBase
     {
         _tagillaHelperAgro_GroundZero_SpawnZones = selected.ToList();
     }
+    
+    private void undo_TagillaHelperAgro_GroundZero_SpawnZones()
+    {
+        // The loaded string is wrapped as one entry so the join restores it unchanged.
+        _tagillaHelperAgro_GroundZero_SpawnZones = [ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.GroundZero];
+    }
+    
+    private void default_TagillaHelperAgro_GroundZero_SpawnZones()
+    {
+        _tagillaHelperAgro_GroundZero_SpawnZones = [];
+    }
 }
