@@ -1,5 +1,5 @@
 using BotPlacementSystemServer.Globals;
-using BotPlacementSystemServer.Shared.Enums;
+using BotPlacementSystemServer.Models.Enums;
 using BotPlacementSystemServer.Web.Core;
 using BotPlacementSystemServer.Web.Shared;
 using Microsoft.AspNetCore.Components;

@@ -2,7 +2,7 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
 using Microsoft.AspNetCore.Components;
 using BotPlacementSystemServer.Web.Core;
-using static Globals;
+using BotPlacementSystemServer.Globals;
 
 public partial class Raider : ComponentBase
 {
