@@ -15,7 +15,7 @@ namespace __Blazor.BotPlacementSystemServer.Web.Pages.Bosses.Kolontay;
 
 internal static class TypeInference {
     //Looks gross, but needed to get this to work with different data types.
-    public static void CreateMudSlider_0<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_0<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         // Every overload shares this body; the suffix lets the razor page call a separate method
         // per slider without overload ambiguity. T is fixed by the Min, Max and Value arguments,
         // so all three plus the ValueChanged callback must carry the same numeric type or the call
@@ -45,7 +45,7 @@ internal static class TypeInference {
     /// Same contract as CreateMudSlider_0; only the name differs, so one slider's call site can
     /// change independently of the others.
     /// </summary>
-    public static void CreateMudSlider_1<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_1<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -60,7 +60,7 @@ internal static class TypeInference {
     /// <summary>
     /// Same contract as CreateMudSlider_0, kept as a separate entry for its own razor call site.
     /// </summary>
-    public static void CreateMudSlider_2<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_2<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -76,7 +76,7 @@ internal static class TypeInference {
     /// Same contract as CreateMudSlider_0; keep the parameter order identical so the razor calls
     /// line up positionally.
     /// </summary>
-    public static void CreateMudSlider_3<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_3<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -92,7 +92,7 @@ internal static class TypeInference {
     /// Same contract as CreateMudSlider_0; the struct and INumber constraints reject non-numeric
     /// types at the call site.
     /// </summary>
-    public static void CreateMudSlider_4<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_4<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -107,7 +107,7 @@ internal static class TypeInference {
     /// Same contract as CreateMudSlider_0; T may differ per call, for example int for a count and
     /// float for a chance.
     /// </summary>
-    public static void CreateMudSlider_5<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_5<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -121,7 +121,7 @@ internal static class TypeInference {
     /// <summary>
     /// Same contract as CreateMudSlider_0, one method per slider on the page.
     /// </summary>
-    public static void CreateMudSlider_6<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_6<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -136,7 +136,7 @@ internal static class TypeInference {
     /// Same contract as CreateMudSlider_0; sequence numbers passed here must not collide with
     /// others inside the same render block.
     /// </summary>
-    public static void CreateMudSlider_7<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_7<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -150,7 +150,7 @@ internal static class TypeInference {
     /// <summary>
     /// Same contract as CreateMudSlider_0, kept separate for its own call site.
     /// </summary>
-    public static void CreateMudSlider_8<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_8<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -165,7 +165,7 @@ internal static class TypeInference {
     /// Same contract as CreateMudSlider_0; Min is passed before Max, and the values themselves are
     /// not checked against each other here.
     /// </summary>
-    public static void CreateMudSlider_9<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_9<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -180,7 +180,7 @@ internal static class TypeInference {
     /// <summary>
     /// Same contract as CreateMudSlider_0, one method per slider on the page.
     /// </summary>
-    public static void CreateMudSlider_10<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_10<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -195,7 +195,7 @@ internal static class TypeInference {
     /// Same contract as CreateMudSlider_0; the EventCallback must be typed on the same T as the
     /// value it reports.
     /// </summary>
-    public static void CreateMudSlider_11<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_11<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -209,7 +209,7 @@ internal static class TypeInference {
     /// <summary>
     /// Same contract as CreateMudSlider_0, kept separate for its own call site.
     /// </summary>
-    public static void CreateMudSlider_12<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_12<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
@@ -224,7 +224,7 @@ internal static class TypeInference {
     /// Same contract as CreateMudSlider_0; adding another slider means adding another suffixed copy
     /// with this exact signature.
     /// </summary>
-    public static void CreateMudSlider_13<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
+    public static void CreateMudSlider_13<T>(RenderTreeBuilder __builder, int seq, int __seq0, bool __arg0, int __seq1, T __arg1, int __seq2, T __arg2, int __seq3, global::MudBlazor.Color __arg3, int __seq4, Size __arg4, int __seq5, T __arg5, int __seq6, EventCallback<T> __arg6) where T : struct, System.Numerics.INumber<T> {
         __builder.OpenComponent<MudSlider<T>>(seq);
         __builder.AddComponentParameter(__seq0, "ValueLabel", __arg0);
         __builder.AddComponentParameter(__seq1, "Min", __arg1);
