@@ -16,12 +16,6 @@ public class BossPagesATests : PageTest
     /// <summary>
     /// Save and Reload finish asynchronously; their snackbar shows once the config lock is free.
     /// </summary>
-    private static void ClickAndWait(IRenderedComponent<MainLayout> layout, string text, string message)
-    {
-        ClickButton(layout, text);
-        layout.WaitForAssertion(() => Assert.Contains(message, layout.Markup));
-    }
-
     private JsonElement SavedBoss(string boss) =>
         JsonDocument.Parse(File.ReadAllText(ConfigFile)).RootElement.GetProperty("BossConfig").GetProperty(boss);
 
@@ -56,8 +50,6 @@ public class BossPagesATests : PageTest
         Assert.Equal(120, SavedBoss("BossBully").GetProperty("Time").GetInt64());
         Assert.Empty(MainLayout.pendingChanges);
 
-        // Save re-renders only the layout; the page redraws its buttons on its own next render.
-        page.Render();
         ClickIcon<Reshala>(layout, Icons.Material.Filled.Settings);
         Assert.Equal(-1, ModConfig.Config.BossConfig.BossBully.Time);
         Assert.Equal(["_reshala_Time"], MainLayout.pendingChanges);

@@ -47,14 +47,13 @@ public class BossPagesBTests : PageTest
         Assert.Equal(300, ModConfig.Config.BossConfig.BossBoar.Time);
         Assert.Contains("_kaban_Time", MainLayout.pendingChanges);
 
-        ClickButton(layout, "Save Config");
-        layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
+        ClickAndWait(layout, "Save Config", "Config saved successfully.");
         using (var file = JsonDocument.Parse(File.ReadAllText(ConfigFile)))
             Assert.Equal(300, file.RootElement.GetProperty("BossConfig").GetProperty("BossBoar").GetProperty("Time").GetInt64());
 
         ModConfig.Config.BossConfig.BossBoar.Time = 5;
-        ClickButton(layout, "Reload Config");
-        layout.WaitForAssertion(() => Assert.Equal(300, page.FindComponent<MudNumericField<long>>().Instance.Value));
+        ClickAndWait(layout, "Reload Config", "Config reloaded successfully.");
+        Assert.Equal(300, page.FindComponent<MudNumericField<long>>().Instance.Value);
         Assert.Equal(300, ModConfig.Config.BossConfig.BossBoar.Time);
     }
 

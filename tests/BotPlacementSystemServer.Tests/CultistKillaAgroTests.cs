@@ -34,8 +34,7 @@ public class CultistKillaAgroTests : PageTest
 
         page.FindComponents<MudNumericField<long>>()[0].Find("input").Change("120");
         Assert.Equal(120, cultist().Time);
-        ClickButton(layout, "Save Config");
-        layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
+        ClickAndWait(layout, "Save Config", "Config saved successfully.");
         Assert.Equal(120, (long)SavedBoss("SectantPriest")["Time"]!);
         Assert.Equal("ZoneHouse,ZoneDepo", (string)SavedBoss("SectantPriest")["BossZone"]!["Woods"]!);
 
@@ -70,9 +69,8 @@ public class CultistKillaAgroTests : PageTest
         file["BossConfig"]!["SectantPriest"]!["Time"] = 300;
         File.WriteAllText(ConfigFile, file.ToJsonString());
 
-        ClickButton(layout, "Reload Config");
-
-        layout.WaitForAssertion(() => Assert.Equal("300", layout.FindComponent<CultistPriest>().FindComponents<MudNumericField<long>>()[0].Find("input").GetAttribute("value")));
+        ClickAndWait(layout, "Reload Config", "Config reloaded successfully.");
+        Assert.Equal("300", layout.FindComponent<CultistPriest>().FindComponents<MudNumericField<long>>()[0].Find("input").GetAttribute("value"));
         Assert.Single(IconButtons<CultistPriest>(layout, Icons.Material.Filled.Settings));
     }
 
@@ -96,8 +94,7 @@ public class CultistKillaAgroTests : PageTest
         IconButtons<KillaAgro>(layout, Icons.Material.Filled.Undo)[0].Find("button").Click();
         Assert.False(killa().DisableFollowers);
 
-        ClickButton(layout, "Save Config");
-        layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
+        ClickAndWait(layout, "Save Config", "Config saved successfully.");
         Assert.Equal(30, (int)SavedBoss("BossKillaAgro")["SpawnChance"]!["Customs"]!);
 
         var defaults = IconButtons<KillaAgro>(layout, Icons.Material.Filled.Settings);

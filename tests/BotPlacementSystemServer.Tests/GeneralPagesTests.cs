@@ -36,8 +36,7 @@ public class GeneralPagesTests : PageTest
         Assert.Equal(10, ModConfig.Config.PmcConfig.StartingPMCs.MapLimits.Customs.Max);
         Assert.Equal(["_pmc_WavePMCsEnabled"], MainLayout.pendingChanges);
 
-        ClickButton(layout, "Save Config");
-        layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
+        ClickAndWait(layout, "Save Config", "Config saved successfully.");
         Assert.True(FileSection("PmcConfig", "Waves").GetProperty("Enable").GetBoolean());
 
         // Saved on, default off: the switch's Default is now the only one on the page.
@@ -65,12 +64,10 @@ public class GeneralPagesTests : PageTest
         Assert.True(ModConfig.Config.ScavConfig.StartingScavs.StartingMarksman);
         Assert.Equal(["_scav_Starting_MapLimits_Customs"], MainLayout.pendingChanges);
 
-        ClickButton(layout, "Save Config");
-        layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
+        ClickAndWait(layout, "Save Config", "Config saved successfully.");
         Assert.Equal(7, FileSection("ScavConfig", "StartingScavs").GetProperty("MaxBotSpawns").GetProperty("Customs").GetInt32());
 
-        ClickButton(layout, "Reload Config");
-        layout.WaitForAssertion(() => Assert.Contains("Config reloaded successfully.", layout.Markup));
+        ClickAndWait(layout, "Reload Config", "Config reloaded successfully.");
         Assert.Equal(7, ModConfig.Config.ScavConfig.StartingScavs.MaxBotSpawns.Customs);
         Assert.Equal(7, IntField<ScavConfig>(layout, "Customs - Max Scavs").Instance.Value);
     }

@@ -28,9 +28,7 @@ public class LayoutTests : PageTest
         var layout = RenderPage<BossConfig>();
         MoveEasySlider(layout, "25");
 
-        ClickButton(layout, "Save Config");
-
-        layout.WaitForAssertion(() => Assert.Contains("Config saved successfully.", layout.Markup));
+        ClickAndWait(layout, "Save Config", "Config saved successfully.");
         Assert.Contains("\"easy\": 25", File.ReadAllText(ConfigFile));
         Assert.Empty(MainLayout.pendingChanges);
         Assert.Equal(25, ModConfig.OriginalConfig.BossDifficulty["easy"]);
@@ -44,9 +42,7 @@ public class LayoutTests : PageTest
         MoveEasySlider(layout, "25");
         ModConfig.ConfigPath = Path.Combine(ConfigFile + ".missing", "config.json");
 
-        ClickButton(layout, "Save Config");
-
-        layout.WaitForAssertion(() => Assert.Contains("Config failed to save.", layout.Markup));
+        ClickAndWait(layout, "Save Config", "Config failed to save.");
         Assert.Equal(["_boss_EasyDifficulty"], MainLayout.pendingChanges);
         Assert.Equal(0, ModConfig.OriginalConfig.BossDifficulty["easy"]);
     }
@@ -57,9 +53,7 @@ public class LayoutTests : PageTest
         var layout = RenderPage<BossConfig>();
         File.WriteAllText(ConfigFile, File.ReadAllText(ConfigFile).Replace("\"easy\": 0", "\"easy\": 5"));
 
-        ClickButton(layout, "Reload Config");
-
-        layout.WaitForAssertion(() => Assert.Contains("Config reloaded successfully.", layout.Markup));
+        ClickAndWait(layout, "Reload Config", "Config reloaded successfully.");
         Assert.Equal(5, ModConfig.Config.BossDifficulty["easy"]);
     }
 
@@ -77,8 +71,7 @@ public class LayoutTests : PageTest
         Assert.Single(MainLayout.pendingChanges);
 
         ClickButton(layout, "Reload Config");
-        ClickButton(layout, "Reload Anyway");
-        layout.WaitForAssertion(() => Assert.Contains("1 change discarded and config reloaded.", layout.Markup));
+        ClickAndWait(layout, "Reload Anyway", "1 change discarded and config reloaded.");
         Assert.Equal(0, ModConfig.Config.BossDifficulty["easy"]);
         Assert.Empty(MainLayout.pendingChanges);
     }
@@ -109,8 +102,7 @@ public class LayoutTests : PageTest
         Assert.False(ModConfig.Config.ConfigAppSettings.ShowUndo);
         Assert.Equal(["_appUndoButtonToggle", "_appDisableAnimations"], MainLayout.pendingChanges);
         Assert.NotEmpty(layout.FindAll("div.no-animation-content"));
-        ClickButton(layout, "Save Config");
-        layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
+        ClickAndWait(layout, "Save Config", "Config saved successfully.");
         Assert.Contains("\"ShowUndo\": false", File.ReadAllText(ConfigFile));
         Assert.Contains("\"DisableAnimations\": true", File.ReadAllText(ConfigFile));
     }

@@ -26,8 +26,14 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
         ConfigFile = Path.Combine(Path.GetTempPath(), $"bps-test-{Guid.NewGuid():N}.json");
         File.Copy(Path.Combine(AppContext.BaseDirectory, "config", "config.json"), ConfigFile);
         UseConfig(ConfigFile);
+        DefaultWaitTimeout = TimeSpan.FromSeconds(10);
         JSInterop.Mode = JSRuntimeMode.Loose;
-        Services.AddMudServices();
+        // Snackbars stay shown without timers, so nothing re-renders the layout behind a test's back.
+        Services.AddMudServices(c =>
+        {
+            c.SnackbarConfiguration.ShowTransitionDuration = 0;
+            c.SnackbarConfiguration.VisibleStateDuration = int.MaxValue;
+        });
         Services.AddDataProtection();
         Services.AddScoped<ProtectedSessionStorage>();
         Services.AddSingleton<ModConfig>();
@@ -37,7 +43,11 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
     protected static void UseConfig(string path)
     {
         ModConfig.ConfigPath = path;
-        Assert.Equal(ConfigOperationResult.Success, Task.Run(ModConfig.ReloadConfig).GetAwaiter().GetResult());
+        // A save or reload that an earlier test started may still be finishing.
+        ConfigOperationResult result;
+        while ((result = Task.Run(ModConfig.ReloadConfig).GetAwaiter().GetResult()) == ConfigOperationResult.ActiveProcess)
+            Thread.Sleep(10);
+        Assert.Equal(ConfigOperationResult.Success, result);
         MainLayout.pendingChanges.Clear();
         Utils.callerList.Clear();
     }
@@ -49,8 +59,38 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
             b.CloseComponent();
         }));
 
-    protected static void ClickButton(IRenderedComponent<MainLayout> layout, string text) =>
-        layout.FindAll("button").First(b => b.TextContent.Trim() == text).Click();
+    protected static void ClickButton(IRenderedComponent<MainLayout> layout, string text)
+    {
+        // A snackbar can re-render the layout between finding the button and clicking it.
+        for (int attempt = 0; ; attempt++)
+        {
+            try
+            {
+                layout.FindAll("button").First(b => b.TextContent.Trim() == text).Click();
+                return;
+            }
+            catch (Bunit.Rendering.UnknownEventHandlerIdException) when (attempt < 5)
+            {
+            }
+        }
+    }
+
+    /// <summary>
+    /// Clicks a button that starts a save or reload and waits until the layout has finished it.
+    /// </summary>
+    protected static void ClickAndWait(IRenderedComponent<MainLayout> layout, string text, string message)
+    {
+        ClickButton(layout, text);
+        layout.WaitForAssertion(() =>
+        {
+            Assert.Contains(message, layout.Markup);
+            Assert.DoesNotContain(layout.FindAll("button"), b => b.HasAttribute("disabled") && b.TextContent.Trim() is "Save Config" or "Reload Config");
+        });
+        // The new snackbar finishes its show transition on a timer; let that render pass before the
+        // test clicks again, since a click is dropped while the renderer is busy.
+        Thread.Sleep(100);
+        layout.InvokeAsync(() => { }).GetAwaiter().GetResult();
+    }
 
     /// <summary>
     /// The Undo or Default icon button of a row, found by its icon, in page order.

@@ -50,8 +50,7 @@ public class SplitPagesBTests : PageTest
         Assert.True(settings().Enable);
         Assert.Equal(names[1..], MainLayout.pendingChanges);
 
-        ClickButton(layout, "Save Config");
-        layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
+        ClickAndWait(layout, "Save Config", "Config saved successfully.");
         var saved = JsonNode.Parse(File.ReadAllText(ConfigFile))!["BossConfig"]![section]!;
         Assert.Equal(300, (long)saved["Time"]!);
         Assert.Equal("ZoneA,ZoneB", (string)saved["BossZone"]![ZoneField(zonesMap)]!);
@@ -61,8 +60,8 @@ public class SplitPagesBTests : PageTest
         Assert.Equal([names[1]], MainLayout.pendingChanges);
 
         ClickButton(layout, "Reload Config");
-        ClickButton(layout, "Reload Anyway");
-        layout.WaitForAssertion(() => Assert.Equal(300, settings().Time));
+        ClickAndWait(layout, "Reload Anyway", "discarded and config reloaded.");
+        Assert.Equal(300, settings().Time);
         Assert.Equal(40, chance(settings()));
         Assert.Empty(MainLayout.pendingChanges);
     }

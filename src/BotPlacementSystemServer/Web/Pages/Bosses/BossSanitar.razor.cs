@@ -1,11 +1,14 @@
 using BotPlacementSystemServer.Globals;
 using BotPlacementSystemServer.Web.Core;
 using Microsoft.AspNetCore.Components;
+using BotPlacementSystemServer.Web.Shared;
 
 namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
 public partial class Sanitar : ComponentBase
 {
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     #region  Enabled
     
     /// <summary>

@@ -3,11 +3,14 @@ using BotPlacementSystemServer.Models;
 using BotPlacementSystemServer.Web.Core;
 using Microsoft.AspNetCore.Components;
 using MudBlazor;
+using BotPlacementSystemServer.Web.Shared;
 
 namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
 public partial class Glukhar : ComponentBase
 {
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     /// <summary>
     /// The getter and setter read and write the live config directly, so this property holds no
     /// state of its own. Each setter passes the new value, the saved value from OriginalConfig and

@@ -9,6 +9,8 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses;
 [Layout(typeof(MainLayout))]
 public partial class Goons
 {
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     private bool _goons_Enabled
     {
         // Return view value

@@ -9,6 +9,8 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses;
 [Route("/botplacementsystem/bossconfig/kaban")]
 public partial class Kaban : ComponentBase
 {
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     /// <summary>
     /// Each setting reads and writes ModConfig.Config directly, so a change on this page takes
     /// effect in the live config at once. ModConfig.OriginalConfig holds the saved values. Every

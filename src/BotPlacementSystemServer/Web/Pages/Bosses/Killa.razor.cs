@@ -3,11 +3,14 @@ using System.Linq;
 using BotPlacementSystemServer.Globals;
 using Microsoft.AspNetCore.Components;
 using MudBlazor;
+using BotPlacementSystemServer.Web.Shared;
 
 namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
 public partial class Killa : ComponentBase
 {
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     /// <summary>
     /// Each setting reads and writes the live ModConfig.Config directly, with no local copy. A
     /// change takes effect as soon as it is set. ModConfig.OriginalConfig is only read here, as the

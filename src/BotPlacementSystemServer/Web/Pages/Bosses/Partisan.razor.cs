@@ -8,6 +8,8 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses;
 [Layout(typeof(MainLayout))]
 public partial class Partisan : ComponentBase
 {
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     #region Enable
     /// <summary>
     /// Each property below reads and writes the live Config directly, so there is no page-local

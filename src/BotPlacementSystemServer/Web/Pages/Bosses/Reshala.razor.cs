@@ -12,6 +12,8 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
 public partial class Reshala : ComponentBase
 {
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     #region Options for Reshala/Bully
     /// <summary>
     /// Each option on this page is a property over the live config. The setter hands UpdateView the

@@ -2,12 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BotPlacementSystemServer.Globals;
+using BotPlacementSystemServer.Web.Shared;
+using Microsoft.AspNetCore.Components;
 using static BotPlacementSystemServer.Web.Core.Utils;
 
 namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
 public partial class Shturman
 {
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     #region Enable
     /// <summary>
     /// Each property reads and writes the live config, ModConfig.Config. ModConfig.OriginalConfig

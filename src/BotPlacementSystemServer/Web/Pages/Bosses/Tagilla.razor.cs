@@ -6,9 +6,12 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 	using BotPlacementSystemServer.Globals;
 	using BotPlacementSystemServer.Web.Core;
 	using Microsoft.AspNetCore.Components;
+	using BotPlacementSystemServer.Web.Shared;
 
 	public partial class Tagilla : ComponentBase
 	{
+		[CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
 		#region Tagilla Main
 
 		private bool _tagilla_Enabled

@@ -10,6 +10,8 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses;
 [Route("/botplacementsystem/bossconfig/tagillaagro")]
 public partial class TagillaAgro
 {
+    [CascadingParameter] public MainLayout Layout { get; set; } = null!;
+
     // TagillaAgro_Enabled
     private bool _tagillaAgro_Enabled
     {
