@@ -11,7 +11,7 @@ namespace BotPlacementSystemServer.Tests;
 public class BossPagesATests : PageTest
 {
     private static void ClickIcon<TPage>(IRenderedComponent<MainLayout> layout, string icon) where TPage : class, IComponent =>
-        Assert.Single(IconButtons<TPage>(layout, icon)).Find("button").Click();
+        Assert.Single(IconButtons<TPage>(layout, icon)).ClickAndWait();
 
     /// <summary>
     /// Save and Reload finish asynchronously; their snackbar shows once the config lock is free.

@@ -13,7 +13,7 @@ namespace BotPlacementSystemServer.Tests;
 public class BossPagesBTests : PageTest
 {
     private static void ClickUndo<TPage>(IRenderedComponent<MainLayout> layout) where TPage : class, IComponent =>
-        IconButtons<TPage>(layout, Icons.Material.Filled.Undo).Single().Find("button").Click();
+        IconButtons<TPage>(layout, Icons.Material.Filled.Undo).Single().ClickAndWait();
 
     [Fact]
     public void Sanitar_switch_is_pending_and_undone_and_Shoreline_defaults_to_30()
@@ -32,7 +32,7 @@ public class BossPagesBTests : PageTest
         Assert.True(ModConfig.Config.BossConfig.BossSanitar.Enable);
         Assert.Empty(MainLayout.pendingChanges);
 
-        IconButtons<Sanitar>(layout, Icons.Material.Filled.Settings).Single().Find("button").Click();
+        IconButtons<Sanitar>(layout, Icons.Material.Filled.Settings).Single().ClickAndWait();
         Assert.Equal(30, ModConfig.Config.BossConfig.BossSanitar.SpawnChance.Shoreline);
         Assert.Equal(["_sanitar_Shoreline_SpawnChance"], MainLayout.pendingChanges);
     }
@@ -94,7 +94,7 @@ public class BossPagesBTests : PageTest
         var zones = layout.FindComponent<TagillaAgro>().FindComponents<SelectField<string>>()[8];
         Assert.Equal("Ground Zero High - Spawns", zones.Instance.Label);
 
-        IconButtons<TagillaAgro>(layout, Icons.Material.Filled.Settings).Single().Find("button").Click();
+        IconButtons<TagillaAgro>(layout, Icons.Material.Filled.Settings).Single().ClickAndWait();
         Assert.Equal("", ModConfig.Config.BossConfig.BossTagillaAgro.BossZone.GroundZeroHigh);
         Assert.Equal(["_tagillaAgro_GroundZeroHigh_SpawnZones"], MainLayout.pendingChanges);
         ClickUndo<TagillaAgro>(layout);

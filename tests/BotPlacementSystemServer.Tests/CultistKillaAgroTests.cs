@@ -28,7 +28,7 @@ public class CultistKillaAgroTests : PageTest
         Assert.Equal(["_sectantPriest_Enabled", "_sectantPriest_Woods_SpawnZones"], MainLayout.pendingChanges);
         Assert.Empty(IconButtons<CultistPriest>(layout, Icons.Material.Filled.Settings));
 
-        IconButtons<CultistPriest>(layout, Icons.Material.Filled.Undo)[0].Find("button").Click();
+        IconButtons<CultistPriest>(layout, Icons.Material.Filled.Undo)[0].ClickAndWait();
         Assert.True(cultist().Enable);
         Assert.Equal(["_sectantPriest_Woods_SpawnZones"], MainLayout.pendingChanges);
 
@@ -41,7 +41,7 @@ public class CultistKillaAgroTests : PageTest
         // Saved values that differ from the defaults show Default (Time, then Woods' zones).
         var defaults = IconButtons<CultistPriest>(layout, Icons.Material.Filled.Settings);
         Assert.Equal(2, defaults.Count);
-        defaults[1].Find("button").Click();
+        defaults[1].ClickAndWait();
         Assert.Equal("ZoneMiniHouse,ZoneBrokenVill", cultist().BossZone.Woods);
         Assert.Equal(["_sectantPriest_Woods_SpawnZones"], MainLayout.pendingChanges);
     }
@@ -91,7 +91,7 @@ public class CultistKillaAgroTests : PageTest
         Assert.Equal("rezervbase", killa().BossZone.Reserve);
         Assert.Equal(["_killaAgro_DisableFollowers", "_killaAgro_Customs_SpawnChance", "_killaAgro_Reserve_SpawnZones"], MainLayout.pendingChanges);
 
-        IconButtons<KillaAgro>(layout, Icons.Material.Filled.Undo)[0].Find("button").Click();
+        IconButtons<KillaAgro>(layout, Icons.Material.Filled.Undo)[0].ClickAndWait();
         Assert.False(killa().DisableFollowers);
 
         ClickAndWait(layout, "Save Config", "Config saved successfully.");
@@ -99,8 +99,8 @@ public class CultistKillaAgroTests : PageTest
 
         var defaults = IconButtons<KillaAgro>(layout, Icons.Material.Filled.Settings);
         Assert.Equal(2, defaults.Count);
-        defaults[0].Find("button").Click();
-        defaults[1].Find("button").Click();
+        defaults[0].ClickAndWait();
+        defaults[1].ClickAndWait();
         Assert.Equal(0, killa().SpawnChance.Customs);
         Assert.Equal("", killa().BossZone.Reserve);
         Assert.Equal(["_killaAgro_Customs_SpawnChance", "_killaAgro_Reserve_SpawnZones"], MainLayout.pendingChanges);

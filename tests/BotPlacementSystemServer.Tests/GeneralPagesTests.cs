@@ -32,7 +32,7 @@ public class GeneralPagesTests : PageTest
         Assert.Equal(["_pmc_Starting_MapLimits_Customs_Max", "_pmc_WavePMCsEnabled"], MainLayout.pendingChanges);
         Assert.Contains("2 Unsaved changes", layout.Markup);
 
-        IconButtons<PMCConfig>(layout, Icons.Material.Filled.Undo)[0].Find("button").Click();
+        IconButtons<PMCConfig>(layout, Icons.Material.Filled.Undo)[0].ClickAndWait();
         Assert.Equal(10, ModConfig.Config.PmcConfig.StartingPMCs.MapLimits.Customs.Max);
         Assert.Equal(["_pmc_WavePMCsEnabled"], MainLayout.pendingChanges);
 
@@ -42,7 +42,7 @@ public class GeneralPagesTests : PageTest
         // Saved on, default off: the switch's Default is now the only one on the page.
         var defaults = IconButtons<PMCConfig>(layout, Icons.Material.Filled.Settings);
         Assert.Single(defaults);
-        defaults[0].Find("button").Click();
+        defaults[0].ClickAndWait();
         Assert.False(ModConfig.Config.PmcConfig.Waves.Enable);
         Assert.Equal(["_pmc_WavePMCsEnabled"], MainLayout.pendingChanges);
     }
@@ -60,7 +60,7 @@ public class GeneralPagesTests : PageTest
         Assert.Equal(["_scav_Starting_MapLimits_Customs", "_scav_Starting_MarksmanEnabled"], MainLayout.pendingChanges);
 
         // The Marksman row comes first on the page.
-        IconButtons<ScavConfig>(layout, Icons.Material.Filled.Undo)[0].Find("button").Click();
+        IconButtons<ScavConfig>(layout, Icons.Material.Filled.Undo)[0].ClickAndWait();
         Assert.True(ModConfig.Config.ScavConfig.StartingScavs.StartingMarksman);
         Assert.Equal(["_scav_Starting_MapLimits_Customs"], MainLayout.pendingChanges);
 

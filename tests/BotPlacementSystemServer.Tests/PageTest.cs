@@ -4,6 +4,7 @@ using BotPlacementSystemServer.Web.Core;
 using BotPlacementSystemServer.Web.Shared;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Server.ProtectedBrowserStorage;
+using Microsoft.AspNetCore.Components.Web;
 using Microsoft.AspNetCore.DataProtection;
 using Microsoft.Extensions.DependencyInjection;
 using MudBlazor;
@@ -59,20 +60,16 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
             b.CloseComponent();
         }));
 
+    /// <summary>
+    /// MudBlazor runs a button's click handler asynchronously: this waits until the handler has
+    /// finished, or until it waits on a dialog that the test answers next.
+    /// </summary>
     protected static void ClickButton(IRenderedComponent<MainLayout> layout, string text)
     {
-        // A snackbar can re-render the layout between finding the button and clicking it.
-        for (int attempt = 0; ; attempt++)
-        {
-            try
-            {
-                layout.FindAll("button").First(b => b.TextContent.Trim() == text).Click();
-                return;
-            }
-            catch (Bunit.Rendering.UnknownEventHandlerIdException) when (attempt < 5)
-            {
-            }
-        }
+        var click = layout.FindAll("button").First(b => b.TextContent.Trim() == text).ClickAsync(new MouseEventArgs());
+        Assert.True(SpinWait.SpinUntil(() => click.IsCompleted || layout.FindComponents<MudDialog>().Count > 0, TimeSpan.FromSeconds(10)));
+        if (click.IsFaulted)
+            click.GetAwaiter().GetResult();
     }
 
     /// <summary>
@@ -86,10 +83,6 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
             Assert.Contains(message, layout.Markup);
             Assert.DoesNotContain(layout.FindAll("button"), b => b.HasAttribute("disabled") && b.TextContent.Trim() is "Save Config" or "Reload Config");
         });
-        // The new snackbar finishes its show transition on a timer; let that render pass before the
-        // test clicks again, since a click is dropped while the renderer is busy.
-        Thread.Sleep(100);
-        layout.InvokeAsync(() => { }).GetAwaiter().GetResult();
     }
 
     /// <summary>
@@ -108,4 +101,13 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
         await DisposeAsync();
         File.Delete(ConfigFile);
     }
+}
+
+internal static class IconButtonExtensions
+{
+    /// <summary>
+    /// Clicks an Undo or Default icon button and waits until its handler has run.
+    /// </summary>
+    public static void ClickAndWait(this IRenderedComponent<MudIconButton> button) =>
+        Assert.True(button.Find("button").ClickAsync(new MouseEventArgs()).Wait(TimeSpan.FromSeconds(10)));
 }

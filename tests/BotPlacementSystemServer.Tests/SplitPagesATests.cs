@@ -28,7 +28,7 @@ public class SplitPagesATests : PageTest
     /// </summary>
     private static void ClickIcon<TPage>(IRenderedComponent<MainLayout> layout, string icon, int index, Action check) where TPage : class, IComponent
     {
-        IconButtons<TPage>(layout, icon)[index].Find("button").Click();
+        IconButtons<TPage>(layout, icon)[index].ClickAndWait();
         layout.WaitForAssertion(check);
     }
 

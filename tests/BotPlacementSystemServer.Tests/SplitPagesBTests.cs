@@ -24,7 +24,7 @@ public class SplitPagesBTests : PageTest
     }
 
     private static void Click<TPage>(IRenderedComponent<MainLayout> layout, string icon, int index = 0) where TPage : class, IComponent =>
-        IconButtons<TPage>(layout, icon)[index].Find("button").Click();
+        IconButtons<TPage>(layout, icon)[index].ClickAndWait();
 
     /// <summary>
     /// Switches the boss off, edits the time, one map's chance and a second-part map's zones, then
