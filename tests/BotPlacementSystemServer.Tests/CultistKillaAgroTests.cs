@@ -14,6 +14,20 @@ public class CultistKillaAgroTests : PageTest
     private JsonNode SavedBoss(string boss) => JsonNode.Parse(File.ReadAllText(ConfigFile))!["BossConfig"]![boss]!;
 
     [Fact]
+    public async Task Cultists_zone_picked_from_the_list_stays_picked_inside_its_tooltip()
+    {
+        var layout = RenderPage<CultistPriest>();
+        var select = layout.FindComponent<CultistPriest>().FindComponents<MudSelect<string>>()[0];
+
+        select.Find("div.mud-input-control-input-container div").MouseDown();
+        layout.WaitForAssertion(() => Assert.Single(layout.FindAll(".mud-popover-open .mud-list-item"), i => i.TextContent.Trim() == "ZoneDormitory"));
+        await layout.FindAll(".mud-popover-open .mud-list-item").Single(i => i.TextContent.Trim() == "ZoneDormitory").ClickAsync(new());
+
+        Assert.Equal("ZoneScavBase,ZoneDormitory", ModConfig.Config.BossConfig.SectantPriest.BossZone.Customs);
+        Assert.Equal(["ZoneScavBase", "ZoneDormitory"], select.Instance.SelectedValues!);
+    }
+
+    [Fact]
     public async Task Cultists_page_changes_are_pending_undone_saved_and_defaulted()
     {
         var layout = RenderPage<CultistPriest>();
