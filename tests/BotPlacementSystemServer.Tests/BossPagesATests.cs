@@ -1,4 +1,3 @@
-using System.Text.Json;
 using BotPlacementSystemServer.Globals;
 using BotPlacementSystemServer.Web.Pages.Bosses;
 using BotPlacementSystemServer.Web.Shared;
@@ -12,12 +11,6 @@ public class BossPagesATests : PageTest
 {
     private static void ClickIcon<TPage>(IRenderedComponent<MainLayout> layout, string icon) where TPage : class, IComponent =>
         Assert.Single(IconButtons<TPage>(layout, icon)).ClickAndWait();
-
-    /// <summary>
-    /// Save and Reload finish asynchronously; their snackbar shows once the config lock is free.
-    /// </summary>
-    private JsonElement SavedBoss(string boss) =>
-        JsonDocument.Parse(File.ReadAllText(ConfigFile)).RootElement.GetProperty("BossConfig").GetProperty(boss);
 
     [Fact]
     public void Goons_switch_is_pending_under_its_own_name_and_undone()
@@ -47,7 +40,7 @@ public class BossPagesATests : PageTest
         Assert.Equal(["_reshala_Time"], MainLayout.pendingChanges);
         Assert.Empty(IconButtons<Reshala>(layout, Icons.Material.Filled.Settings));
         ClickAndWait(layout, "Save Config", "Config saved successfully.");
-        Assert.Equal(120, SavedBoss("BossBully").GetProperty("Time").GetInt64());
+        Assert.Equal(120, (long)SavedBoss("BossBully")["Time"]!);
         Assert.Empty(MainLayout.pendingChanges);
 
         ClickIcon<Reshala>(layout, Icons.Material.Filled.Settings);
@@ -101,7 +94,7 @@ public class BossPagesATests : PageTest
 
         reserve.Find("input").Change("45");
         ClickAndWait(layout, "Save Config", "Config saved successfully.");
-        Assert.Equal(45, SavedBoss("BossGluhar").GetProperty("SpawnChance").GetProperty("Reserve").GetInt32());
+        Assert.Equal(45, (int)SavedBoss("BossGluhar")["SpawnChance"]!["Reserve"]!);
         ModConfig.Config.BossConfig.BossGluhar.SpawnChance.Reserve = 0;
         ClickAndWait(layout, "Reload Config", "Config reloaded successfully.");
         Assert.Equal(45, ModConfig.Config.BossConfig.BossGluhar.SpawnChance.Reserve);

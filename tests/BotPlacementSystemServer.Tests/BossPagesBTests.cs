@@ -1,4 +1,3 @@
-using System.Text.Json;
 using BotPlacementSystemServer.Globals;
 using BotPlacementSystemServer.Web.Pages.Bosses;
 using BotPlacementSystemServer.Web.Shared;
@@ -48,8 +47,7 @@ public class BossPagesBTests : PageTest
         Assert.Contains("_kaban_Time", MainLayout.pendingChanges);
 
         ClickAndWait(layout, "Save Config", "Config saved successfully.");
-        using (var file = JsonDocument.Parse(File.ReadAllText(ConfigFile)))
-            Assert.Equal(300, file.RootElement.GetProperty("BossConfig").GetProperty("BossBoar").GetProperty("Time").GetInt64());
+        Assert.Equal(300, (long)SavedBoss("BossBoar")["Time"]!);
 
         ModConfig.Config.BossConfig.BossBoar.Time = 5;
         ClickAndWait(layout, "Reload Config", "Config reloaded successfully.");

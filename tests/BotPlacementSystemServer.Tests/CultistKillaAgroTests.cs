@@ -11,8 +11,6 @@ public class CultistKillaAgroTests : PageTest
     private static async Task PickZones(IRenderedComponent<SelectField<string>> sel, params string[] zones) =>
         await sel.InvokeAsync(() => sel.Instance.ValuesChanged.InvokeAsync(zones.ToList()));
 
-    private JsonNode SavedBoss(string boss) => JsonNode.Parse(File.ReadAllText(ConfigFile))!["BossConfig"]![boss]!;
-
     [Fact]
     public async Task Cultists_zone_picked_from_the_list_stays_picked_inside_its_tooltip()
     {

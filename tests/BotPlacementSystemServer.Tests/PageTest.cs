@@ -1,3 +1,4 @@
+using System.Text.Json.Nodes;
 using BotPlacementSystemServer.Globals;
 using BotPlacementSystemServer.Models.Enums;
 using BotPlacementSystemServer.Web.Core;
@@ -52,6 +53,11 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
         MainLayout.pendingChanges.Clear();
         Utils.callerList.Clear();
     }
+
+    /// <summary>
+    /// A boss section of the config file as it was last written.
+    /// </summary>
+    protected JsonNode SavedBoss(string section) => JsonNode.Parse(File.ReadAllText(ConfigFile))!["BossConfig"]![section]!;
 
     protected IRenderedComponent<MainLayout> RenderPage<TPage>() where TPage : IComponent =>
         Render<MainLayout>(p => p.Add(l => l.Body, b =>

@@ -21,8 +21,6 @@ public class SplitPagesATests : PageTest
         return select.InvokeAsync(() => select.Instance.ValuesChanged.InvokeAsync(zones.ToList()));
     }
 
-    private JsonNode Saved(string section) => JsonNode.Parse(File.ReadAllText(ConfigFile))!["BossConfig"]![section]!;
-
     /// <summary>
     /// MudBlazor runs a button's click handler asynchronously, so the result is waited for.
     /// </summary>
@@ -53,8 +51,8 @@ public class SplitPagesATests : PageTest
 
         ClickButton(layout, "Save Config");
         layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
-        Assert.Equal(25, (int)Saved("BossKolontay")["SpawnChance"]!["Customs"]!);
-        Assert.Equal("ZoneTunnel", (string)Saved("BossKolontay")["BossZone"]!["Shoreline"]!);
+        Assert.Equal(25, (int)SavedBoss("BossKolontay")["SpawnChance"]!["Customs"]!);
+        Assert.Equal("ZoneTunnel", (string)SavedBoss("BossKolontay")["BossZone"]!["Shoreline"]!);
 
         // The saved values now differ from the defaults: Default shows on the slider's and the zones' rows.
         Assert.Equal(2, IconButtons<Kolontay>(layout, Default).Count);
@@ -147,7 +145,7 @@ public class SplitPagesATests : PageTest
 
         ClickButton(layout, "Save Config");
         layout.WaitForAssertion(() => Assert.Empty(MainLayout.pendingChanges));
-        Assert.True((bool)Saved("PmcBot")["AddExtraSpawns"]!);
+        Assert.True((bool)SavedBoss("PmcBot")["AddExtraSpawns"]!);
     }
 
     [Fact]

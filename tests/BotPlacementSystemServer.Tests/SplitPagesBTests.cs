@@ -51,7 +51,7 @@ public class SplitPagesBTests : PageTest
         Assert.Equal(names[1..], MainLayout.pendingChanges);
 
         ClickAndWait(layout, "Save Config", "Config saved successfully.");
-        var saved = JsonNode.Parse(File.ReadAllText(ConfigFile))!["BossConfig"]![section]!;
+        var saved = SavedBoss(section);
         Assert.Equal(300, (long)saved["Time"]!);
         Assert.Equal("ZoneA,ZoneB", (string)saved["BossZone"]![ZoneField(zonesMap)]!);
 
