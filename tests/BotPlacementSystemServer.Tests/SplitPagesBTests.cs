@@ -118,8 +118,8 @@ public class SplitPagesBTests : PageTest
             () => ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.GroundZero);
 
     /// <summary>
-    /// The two bool? switches of TagillaHelperAgro (bound to the ExUsec section): a missing value
-    /// loads as null, shows Default, and Undo brings the null back.
+    /// The two bool? switches of TagillaHelperAgro: a missing value loads as null, shows Default,
+    /// and Undo brings the null back; the Rogues' section keeps its values.
     /// </summary>
     [Fact]
     public void TagillaHelperAgro_nullable_switches_default_and_undo_to_null()
@@ -127,16 +127,19 @@ public class SplitPagesBTests : PageTest
         File.WriteAllText(ConfigFile, File.ReadAllText(ConfigFile).Replace("\"AddExtraSpawns\": false,", ""));
         UseConfig(ConfigFile);
         var layout = RenderPage<TagillaHelperAgro>();
-        Assert.Null(ModConfig.Config.BossConfig.ExUsec.AddExtraSpawns);
+        var boss = ModConfig.Config.BossConfig.TagillaHelperAgro;
+        Assert.Null(boss.AddExtraSpawns);
 
         Click<TagillaHelperAgro>(layout, Icons.Material.Filled.Settings);
-        Assert.False(ModConfig.Config.BossConfig.ExUsec.AddExtraSpawns);
+        Assert.False(boss.AddExtraSpawns);
+        Assert.Null(ModConfig.Config.BossConfig.ExUsec.AddExtraSpawns);
         Assert.Equal(["_TagillaHelperAgro_AddExtraSpawns"], MainLayout.pendingChanges);
         Click<TagillaHelperAgro>(layout, Icons.Material.Filled.Undo);
-        Assert.Null(ModConfig.Config.BossConfig.ExUsec.AddExtraSpawns);
+        Assert.Null(boss.AddExtraSpawns);
 
         Field<TagillaHelperAgro, MudSwitch<bool?>>(layout, s => s.Label, "Disable Vanilla Spawns").Find("input").Change(true);
-        Assert.True(ModConfig.Config.BossConfig.ExUsec.DisableVanillaSpawns);
+        Assert.True(boss.DisableVanillaSpawns);
+        Assert.False(ModConfig.Config.BossConfig.ExUsec.DisableVanillaSpawns);
         Assert.Equal(["_TagillaHelperAgro_DisableVanillaSpawns"], MainLayout.pendingChanges);
     }
 }

@@ -29,7 +29,8 @@ public class BossSettings
     public bool DisableFollowers { get; set; }
     public long Time { get; set; }
     /// <summary>
-    /// Only the Raider and Rogue sections carry these two; they stay out of the file elsewhere.
+    /// Only the Raider, Rogue and TagillaHelperAgro pages set these two; they stay out of the file
+    /// elsewhere.
     /// </summary>
     public bool? AddExtraSpawns { get; set; }
     public bool? DisableVanillaSpawns { get; set; }

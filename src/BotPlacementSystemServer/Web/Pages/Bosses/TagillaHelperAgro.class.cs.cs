@@ -49,26 +49,26 @@ public partial class TagillaHelperAgro : ComponentBase
     
     private bool? _TagillaHelperAgro_AddExtraSpawns
     {
-        get => ModConfig.Config.BossConfig.ExUsec.AddExtraSpawns;
+        get => ModConfig.Config.BossConfig.TagillaHelperAgro.AddExtraSpawns;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.ExUsec.AddExtraSpawns, $"{nameof(_TagillaHelperAgro_AddExtraSpawns)}");
-            ModConfig.Config.BossConfig.ExUsec.AddExtraSpawns = value;
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.AddExtraSpawns, $"{nameof(_TagillaHelperAgro_AddExtraSpawns)}");
+            ModConfig.Config.BossConfig.TagillaHelperAgro.AddExtraSpawns = value;
         }
     }
-    private void undo_TagillaHelperAgro_AddExtraSpawns() => _TagillaHelperAgro_AddExtraSpawns = ModConfig.OriginalConfig.BossConfig.ExUsec.AddExtraSpawns;
+    private void undo_TagillaHelperAgro_AddExtraSpawns() => _TagillaHelperAgro_AddExtraSpawns = ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.AddExtraSpawns;
     private void default_TagillaHelperAgro_AddExtraSpawns() => _TagillaHelperAgro_AddExtraSpawns = false;
     
     private bool? _TagillaHelperAgro_DisableVanillaSpawns
     {
-        get => ModConfig.Config.BossConfig.ExUsec.DisableVanillaSpawns;
+        get => ModConfig.Config.BossConfig.TagillaHelperAgro.DisableVanillaSpawns;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.ExUsec.DisableVanillaSpawns, $"{nameof(_TagillaHelperAgro_DisableVanillaSpawns)}");
-            ModConfig.Config.BossConfig.ExUsec.DisableVanillaSpawns = value;
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.DisableVanillaSpawns, $"{nameof(_TagillaHelperAgro_DisableVanillaSpawns)}");
+            ModConfig.Config.BossConfig.TagillaHelperAgro.DisableVanillaSpawns = value;
         }
     }
-    private void undo_TagillaHelperAgro_DisableVanillaSpawns() => _TagillaHelperAgro_DisableVanillaSpawns = ModConfig.OriginalConfig.BossConfig.ExUsec.DisableVanillaSpawns;
+    private void undo_TagillaHelperAgro_DisableVanillaSpawns() => _TagillaHelperAgro_DisableVanillaSpawns = ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.DisableVanillaSpawns;
     private void default_TagillaHelperAgro_DisableVanillaSpawns() => _TagillaHelperAgro_DisableVanillaSpawns = false;
     
     private long _tagillaHelperAgro_Time

@@ -59,22 +59,22 @@ public partial class TagillaHelperAgro : ComponentBase
     
     /// <summary>
     /// This property is nullable because the config field it wraps is a nullable bool. Its getter
-    /// and setter use the ExUsec section of BossConfig.
+    /// and setter use the TagillaHelperAgro section of BossConfig.
     /// </summary>
     private bool? _TagillaHelperAgro_AddExtraSpawns
     {
-        get => ModConfig.Config.BossConfig.ExUsec.AddExtraSpawns;
+        get => ModConfig.Config.BossConfig.TagillaHelperAgro.AddExtraSpawns;
         set
         {
-            Utils.UpdateView(value, ModConfig.OriginalConfig.BossConfig.ExUsec.AddExtraSpawns);
-            ModConfig.Config.BossConfig.ExUsec.AddExtraSpawns = value;
+            Utils.UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.AddExtraSpawns);
+            ModConfig.Config.BossConfig.TagillaHelperAgro.AddExtraSpawns = value;
         }
     }
     
     private void undo_TagillaHelperAgro_AddExtraSpawns()
     {
         // Restores the loaded value, which may be null.
-        _TagillaHelperAgro_AddExtraSpawns = ModConfig.OriginalConfig.BossConfig.ExUsec.AddExtraSpawns;
+        _TagillaHelperAgro_AddExtraSpawns = ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.AddExtraSpawns;
     }
     
     private void default_TagillaHelperAgro_AddExtraSpawns()
@@ -84,21 +84,21 @@ public partial class TagillaHelperAgro : ComponentBase
     }
     
     /// <summary>
-    /// This property wraps a nullable bool in the ExUsec section of BossConfig.
+    /// This property wraps a nullable bool in the TagillaHelperAgro section of BossConfig.
     /// </summary>
     private bool? _TagillaHelperAgro_DisableVanillaSpawns
     {
-        get => ModConfig.Config.BossConfig.ExUsec.DisableVanillaSpawns;
+        get => ModConfig.Config.BossConfig.TagillaHelperAgro.DisableVanillaSpawns;
         set
         {
-            Utils.UpdateView(value, ModConfig.OriginalConfig.BossConfig.ExUsec.DisableVanillaSpawns);
-            ModConfig.Config.BossConfig.ExUsec.DisableVanillaSpawns = value;
+            Utils.UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.DisableVanillaSpawns);
+            ModConfig.Config.BossConfig.TagillaHelperAgro.DisableVanillaSpawns = value;
         }
     }
     
     private void undo_TagillaHelperAgro_DisableVanillaSpawns()
     {
-        _TagillaHelperAgro_DisableVanillaSpawns = ModConfig.OriginalConfig.BossConfig.ExUsec.DisableVanillaSpawns;
+        _TagillaHelperAgro_DisableVanillaSpawns = ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.DisableVanillaSpawns;
     }
     private void default_TagillaHelperAgro_DisableVanillaSpawns()
     {
