@@ -90,6 +90,23 @@ public class LayoutTests : PageTest
         Assert.DoesNotContain("Cancel", dialog.Markup);
     }
 
+    /// <summary>
+    /// A second tab, on its own circuit, opened after the first: an edit in the first shows on both
+    /// tabs' counters.
+    /// </summary>
+    [Fact]
+    public async Task Edit_updates_the_counter_of_every_open_tab()
+    {
+        var layout = RenderPage<BossConfig>();
+        await using var tab = new BunitContext();
+        AddServices(tab);
+        var otherTab = RenderPage<BossConfig>(tab);
+        MoveEasySlider(layout, "25");
+
+        Assert.Contains("1 Unsaved changes", layout.Markup);
+        otherTab.WaitForAssertion(() => Assert.Contains("1 Unsaved changes", otherTab.Markup));
+    }
+
     [Fact]
     public void Bottom_bar_toggles_change_the_config_and_are_saved()
     {

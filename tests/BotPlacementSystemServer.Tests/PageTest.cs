@@ -29,17 +29,25 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
         File.Copy(Path.Combine(AppContext.BaseDirectory, "config", "config.json"), ConfigFile);
         UseConfig(ConfigFile);
         DefaultWaitTimeout = TimeSpan.FromSeconds(10);
-        JSInterop.Mode = JSRuntimeMode.Loose;
+        AddServices(this);
+    }
+
+    /// <summary>
+    /// The services of one browser tab's circuit.
+    /// </summary>
+    protected static void AddServices(BunitContext tab)
+    {
+        tab.JSInterop.Mode = JSRuntimeMode.Loose;
         // Snackbars stay shown without timers, so nothing re-renders the layout behind a test's back.
-        Services.AddMudServices(c =>
+        tab.Services.AddMudServices(c =>
         {
             c.SnackbarConfiguration.ShowTransitionDuration = 0;
             c.SnackbarConfiguration.VisibleStateDuration = int.MaxValue;
         });
-        Services.AddDataProtection();
-        Services.AddScoped<ProtectedSessionStorage>();
-        Services.AddSingleton<ModConfig>();
-        Services.AddSingleton<GlobalValues>();
+        tab.Services.AddDataProtection();
+        tab.Services.AddScoped<ProtectedSessionStorage>();
+        tab.Services.AddSingleton<ModConfig>();
+        tab.Services.AddSingleton<GlobalValues>();
     }
 
     protected static void UseConfig(string path)
@@ -59,8 +67,8 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
     /// </summary>
     protected JsonNode SavedBoss(string section) => JsonNode.Parse(File.ReadAllText(ConfigFile))!["BossConfig"]![section]!;
 
-    protected IRenderedComponent<MainLayout> RenderPage<TPage>() where TPage : IComponent =>
-        Render<MainLayout>(p => p.Add(l => l.Body, b =>
+    protected IRenderedComponent<MainLayout> RenderPage<TPage>(BunitContext? tab = null) where TPage : IComponent =>
+        (tab ?? this).Render<MainLayout>(p => p.Add(l => l.Body, b =>
         {
             b.OpenComponent<TPage>(0);
             b.CloseComponent();

@@ -15,7 +15,7 @@ using System.Security.Cryptography;
 
 namespace BotPlacementSystemServer.Web.Shared;
 
-public partial class MainLayout : LayoutComponentBase
+public partial class MainLayout : LayoutComponentBase, IDisposable
 {
     [Inject] private IJSRuntime JS { get; set; } = default!;
     [Inject] private IDialogService DialogService { get; set; } = default!;
@@ -204,23 +204,27 @@ public partial class MainLayout : LayoutComponentBase
         }
     }
 
-    private static MainLayout? _app;
+    private static readonly List<MainLayout> _apps = new List<MainLayout>();
 
     /// <summary>
-    /// Each new instance overwrites the static reference, so the static helpers below only refresh
-    /// the layout created most recently.
+    /// Each instance stays listed until it is disposed, so the static helpers below refresh the
+    /// layout of every open tab, each on its own circuit.
     /// </summary>
-    public MainLayout() => _app = this;
+    public MainLayout() { lock (_apps) _apps.Add(this); }
+
+    public void Dispose() { lock (_apps) _apps.Remove(this); }
 
     public static void EnableUnsavedChangesButton()
     {
         _unsavedChanges = true;
-        _app?.InvokeAsync(_app.StateHasChanged);
+        TriggerUIRefresh();
     }
 
     public static void TriggerUIRefresh()
     {
-        _app?.InvokeAsync(_app.StateHasChanged);
+        lock (_apps)
+            foreach (var app in _apps)
+                app.InvokeAsync(app.StateHasChanged);
         return;
     }
 
