@@ -54,7 +54,7 @@ public class BossPagesATests : PageTest
         var layout = RenderPage<Tagilla>();
         var factoryDay = layout.FindComponent<Tagilla>().FindComponents<SelectField<string>>()[1];
 
-        await factoryDay.InvokeAsync(() => factoryDay.Instance.ValuesChanged.InvokeAsync(new List<string> { "BotZone", "ZoneFactory" }));
+        await PickZones(factoryDay, "BotZone", "ZoneFactory");
 
         Assert.Equal("BotZone,ZoneFactory", ModConfig.Config.BossConfig.BossTagilla.BossZone.Factory4Day);
         Assert.Equal(["_tagilla_FactoryDay_SpawnZones"], MainLayout.pendingChanges);
@@ -69,7 +69,7 @@ public class BossPagesATests : PageTest
         var layout = RenderPage<Killa>();
         var interchange = layout.FindComponent<Killa>().FindComponents<SelectField<string>>()[3];
 
-        await interchange.InvokeAsync(() => interchange.Instance.ValuesChanged.InvokeAsync(new List<string>()));
+        await PickZones(interchange);
 
         Assert.Equal("", ModConfig.Config.BossConfig.BossKilla.BossZone.Interchange);
         Assert.Equal(["_killa_Interchange_SpawnZones"], MainLayout.pendingChanges);

@@ -61,7 +61,7 @@ public class BossPagesBTests : PageTest
         var layout = RenderPage<Shturman>();
         var customs = layout.FindComponent<Shturman>().FindComponents<SelectField<string>>()[0];
 
-        await customs.InvokeAsync(() => customs.Instance.ValuesChanged.InvokeAsync(new List<string> { "", "ZoneDormitory", "ZoneGasStation" }));
+        await PickZones(customs, "", "ZoneDormitory", "ZoneGasStation");
         Assert.Equal("ZoneDormitory,ZoneGasStation", ModConfig.Config.BossConfig.BossKojaniy.BossZone.Customs);
         Assert.Equal(["_shturman_Customs_SpawnZones"], MainLayout.pendingChanges);
         ClickUndo<Shturman>(layout);
@@ -99,7 +99,7 @@ public class BossPagesBTests : PageTest
         Assert.Equal("ZoneSandbox", ModConfig.Config.BossConfig.BossTagillaAgro.BossZone.GroundZeroHigh);
         Assert.Empty(MainLayout.pendingChanges);
 
-        await zones.InvokeAsync(() => zones.Instance.ValuesChanged.InvokeAsync(new List<string> { "ZoneSandbox", "ZoneBunker" }));
+        await PickZones(zones, "ZoneSandbox", "ZoneBunker");
         Assert.Equal("ZoneSandbox,ZoneBunker", ModConfig.Config.BossConfig.BossTagillaAgro.BossZone.GroundZeroHigh);
         Assert.Equal(["_tagillaAgro_GroundZeroHigh_SpawnZones"], MainLayout.pendingChanges);
     }

@@ -8,9 +8,6 @@ namespace BotPlacementSystemServer.Tests;
 
 public class CultistKillaAgroTests : PageTest
 {
-    private static async Task PickZones(IRenderedComponent<SelectField<string>> sel, params string[] zones) =>
-        await sel.InvokeAsync(() => sel.Instance.ValuesChanged.InvokeAsync(zones.ToList()));
-
     [Fact]
     public async Task Cultists_zone_picked_from_the_list_stays_picked_inside_its_tooltip()
     {

@@ -100,6 +100,12 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
     }
 
     /// <summary>
+    /// Picks zones in a zone select as the page's own handler receives them.
+    /// </summary>
+    protected static Task PickZones(IRenderedComponent<SelectField<string>> select, params string[] zones) =>
+        select.InvokeAsync(() => select.Instance.ValuesChanged.InvokeAsync(zones.ToList()));
+
+    /// <summary>
     /// The Undo or Default icon button of a row, found by its icon, in page order.
     /// </summary>
     protected static IReadOnlyList<IRenderedComponent<MudIconButton>> IconButtons<TPage>(IRenderedComponent<MainLayout> layout, string icon) where TPage : class, IComponent =>

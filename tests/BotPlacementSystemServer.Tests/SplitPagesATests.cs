@@ -15,11 +15,8 @@ public class SplitPagesATests : PageTest
     private const string Undo = Icons.Material.Filled.Undo;
     private const string Default = Icons.Material.Filled.Settings;
 
-    private static Task PickZones<TPage>(IRenderedComponent<MainLayout> layout, int index, params string[] zones) where TPage : class, IComponent
-    {
-        var select = layout.FindComponent<TPage>().FindComponents<SelectField<string>>()[index];
-        return select.InvokeAsync(() => select.Instance.ValuesChanged.InvokeAsync(zones.ToList()));
-    }
+    private static Task PickZones<TPage>(IRenderedComponent<MainLayout> layout, int index, params string[] zones) where TPage : class, IComponent =>
+        PickZones(layout.FindComponent<TPage>().FindComponents<SelectField<string>>()[index], zones);
 
     /// <summary>
     /// MudBlazor runs a button's click handler asynchronously, so the result is waited for.

@@ -17,11 +17,8 @@ public class SplitPagesBTests : PageTest
         where TPage : class, IComponent where TField : class, IComponent =>
         layout.FindComponent<TPage>().FindComponents<TField>().Single(f => label(f.Instance) == text);
 
-    private static Task PickZones<TPage>(IRenderedComponent<MainLayout> layout, string label, params string[] zones) where TPage : class, IComponent
-    {
-        var select = Field<TPage, SelectField<string>>(layout, s => s.Label, label);
-        return select.InvokeAsync(() => select.Instance.ValuesChanged.InvokeAsync(zones.ToList()));
-    }
+    private static Task PickZones<TPage>(IRenderedComponent<MainLayout> layout, string label, params string[] zones) where TPage : class, IComponent =>
+        PickZones(Field<TPage, SelectField<string>>(layout, s => s.Label, label), zones);
 
     private static void Click<TPage>(IRenderedComponent<MainLayout> layout, string icon, int index = 0) where TPage : class, IComponent =>
         IconButtons<TPage>(layout, icon)[index].ClickAndWait();
