@@ -14,7 +14,7 @@ public class BossConfigTests : PageTest
         var page = layout.FindComponent<BossConfig>();
         var easy = page.FindComponents<MudSlider<double>>()[0];
 
-        easy.Find("input").Input("25");
+        Input(easy, "25");
 
         Assert.Equal(25, ModConfig.Config.BossDifficulty["easy"]);
         Assert.Contains("_boss_EasyDifficulty", MainLayout.pendingChanges);
@@ -29,7 +29,7 @@ public class BossConfigTests : PageTest
     {
         var layout = RenderPage<BossConfig>();
 
-        layout.FindComponent<BossConfig>().FindComponent<MudSwitch<bool>>().Find("input").Change(true);
+        Change(layout.FindComponent<BossConfig>().FindComponent<MudSwitch<bool>>(), true);
 
         Assert.True(ModConfig.Config.WeeklyBoss.Enable);
         Assert.Equal(["_enableWeeklyBosses"], MainLayout.pendingChanges);
@@ -51,7 +51,7 @@ public class BossConfigTests : PageTest
         Assert.Equal(30, ModConfig.Config.BossDifficulty["hard"]);
         Assert.Equal(["Undo"], buttons());
 
-        layout.FindComponents<MudCheckBox<bool>>().Single(b => b.Instance.Label == "Show Undo Button").Find("input").Change(false);
+        Change(layout.FindComponents<MudCheckBox<bool>>().Single(b => b.Instance.Label == "Show Undo Button"), false);
         Assert.Empty(buttons());
     }
 }

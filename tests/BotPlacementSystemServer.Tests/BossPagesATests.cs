@@ -18,7 +18,7 @@ public class BossPagesATests : PageTest
         var layout = RenderPage<Goons>();
         var enabled = layout.FindComponent<Goons>().FindComponents<MudSwitch<bool>>()[0];
 
-        enabled.Find("input").Change(false);
+        Change(enabled, false);
 
         Assert.False(ModConfig.Config.BossConfig.BossKnight.Enable);
         Assert.Equal(["_goons_Enabled"], MainLayout.pendingChanges);
@@ -34,7 +34,7 @@ public class BossPagesATests : PageTest
         var page = layout.FindComponent<Reshala>();
         var time = page.FindComponents<MudNumericField<long>>()[0];
 
-        time.Find("input").Change("120");
+        Change(time, "120");
 
         Assert.Equal(120, ModConfig.Config.BossConfig.BossBully.Time);
         Assert.Equal(["_reshala_Time"], MainLayout.pendingChanges);
@@ -84,7 +84,7 @@ public class BossPagesATests : PageTest
         var layout = RenderPage<Glukhar>();
         var reserve = layout.FindComponent<Glukhar>().FindComponents<MudNumericField<int>>()[6];
 
-        reserve.Find("input").Change("45");
+        Change(reserve, "45");
 
         Assert.Equal(45, ModConfig.Config.BossConfig.BossGluhar.SpawnChance.Reserve);
         Assert.Equal(["_glukhar_Reserve_SpawnChance"], MainLayout.pendingChanges);
@@ -92,7 +92,7 @@ public class BossPagesATests : PageTest
         Assert.Equal(30, ModConfig.Config.BossConfig.BossGluhar.SpawnChance.Reserve);
         Assert.Empty(MainLayout.pendingChanges);
 
-        reserve.Find("input").Change("45");
+        Change(reserve, "45");
         ClickAndWait(layout, "Save Config", "Config saved successfully.");
         Assert.Equal(45, (int)SavedBoss("BossGluhar")["SpawnChance"]!["Reserve"]!);
         ModConfig.Config.BossConfig.BossGluhar.SpawnChance.Reserve = 0;

@@ -24,7 +24,7 @@ public class BossPagesBTests : PageTest
         var layout = RenderPage<Sanitar>();
         var page = layout.FindComponent<Sanitar>();
 
-        page.FindComponents<MudSwitch<bool>>()[0].Find("input").Change(false);
+        Change(page.FindComponents<MudSwitch<bool>>()[0], false);
         Assert.False(ModConfig.Config.BossConfig.BossSanitar.Enable);
         Assert.Equal(["_sanitar_Enabled"], MainLayout.pendingChanges);
         ClickUndo<Sanitar>(layout);
@@ -42,7 +42,7 @@ public class BossPagesBTests : PageTest
         var layout = RenderPage<Kaban>();
         var page = layout.FindComponent<Kaban>();
 
-        page.FindComponent<MudNumericField<long>>().Find("input").Change("300");
+        Change(page.FindComponent<MudNumericField<long>>(), "300");
         Assert.Equal(300, ModConfig.Config.BossConfig.BossBoar.Time);
         Assert.Contains("_kaban_Time", MainLayout.pendingChanges);
 
@@ -75,7 +75,7 @@ public class BossPagesBTests : PageTest
         var layout = RenderPage<Partisan>();
         var page = layout.FindComponent<Partisan>();
 
-        page.FindComponents<MudNumericField<int>>()[5].Find("input").Change("25");
+        Change(page.FindComponents<MudNumericField<int>>()[5], "25");
         Assert.Equal(25, ModConfig.Config.BossConfig.BossPartisan.SpawnChance.Lighthouse);
         Assert.Equal(["_partisan_Lighthouse_SpawnChance"], MainLayout.pendingChanges);
         ClickUndo<Partisan>(layout);

@@ -14,9 +14,9 @@ public class CultistKillaAgroTests : PageTest
         var layout = RenderPage<CultistPriest>();
         var select = layout.FindComponent<CultistPriest>().FindComponents<MudSelect<string>>()[0];
 
-        select.Find("div.mud-input-control-input-container div").MouseDown();
+        await select.InvokeAsync(() => select.Find("div.mud-input-control-input-container div").MouseDownAsync(new()));
         layout.WaitForAssertion(() => Assert.Single(layout.FindAll(".mud-popover-open .mud-list-item"), i => i.TextContent.Trim() == "ZoneDormitory"));
-        await layout.FindAll(".mud-popover-open .mud-list-item").Single(i => i.TextContent.Trim() == "ZoneDormitory").ClickAsync(new());
+        await layout.InvokeAsync(() => layout.FindAll(".mud-popover-open .mud-list-item").Single(i => i.TextContent.Trim() == "ZoneDormitory").ClickAsync(new()));
 
         Assert.Equal("ZoneScavBase,ZoneDormitory", ModConfig.Config.BossConfig.SectantPriest.BossZone.Customs);
         Assert.Equal(["ZoneScavBase", "ZoneDormitory"], select.Instance.SelectedValues!);
@@ -29,7 +29,7 @@ public class CultistKillaAgroTests : PageTest
         var page = layout.FindComponent<CultistPriest>();
         var cultist = () => ModConfig.Config.BossConfig.SectantPriest;
 
-        page.FindComponents<MudSwitch<bool>>()[0].Find("input").Change(false);
+        Change(page.FindComponents<MudSwitch<bool>>()[0], false);
         await PickZones(page.FindComponents<SelectField<string>>().Single(s => s.Instance.Label == "Woods - Spawns"), "ZoneHouse", "ZoneDepo");
 
         Assert.False(cultist().Enable);
@@ -41,7 +41,7 @@ public class CultistKillaAgroTests : PageTest
         Assert.True(cultist().Enable);
         Assert.Equal(["_sectantPriest_Woods_SpawnZones"], MainLayout.pendingChanges);
 
-        page.FindComponents<MudNumericField<long>>()[0].Find("input").Change("120");
+        Change(page.FindComponents<MudNumericField<long>>()[0], "120");
         Assert.Equal(120, cultist().Time);
         ClickAndWait(layout, "Save Config", "Config saved successfully.");
         Assert.Equal(120, (long)SavedBoss("SectantPriest")["Time"]!);
@@ -90,8 +90,8 @@ public class CultistKillaAgroTests : PageTest
         var page = layout.FindComponent<KillaAgro>();
         var killa = () => ModConfig.Config.BossConfig.BossKillaAgro;
 
-        page.FindComponents<MudSwitch<bool>>()[0].Find("input").Change(true);
-        page.FindComponents<MudNumericField<int>>()[0].Find("input").Change("30");
+        Change(page.FindComponents<MudSwitch<bool>>()[0], true);
+        Change(page.FindComponents<MudNumericField<int>>()[0], "30");
         var reserve = page.FindComponents<MudSelect<string>>().Single(s => s.Instance.Label == "Spawn Zones - Reserve");
         await reserve.InvokeAsync(() => reserve.Instance.SelectedValuesChanged.InvokeAsync(new List<string?> { "", "rezervbase" }));
 

@@ -24,8 +24,8 @@ public class GeneralPagesTests : PageTest
         var layout = RenderPage<PMCConfig>();
 
         // Max of the Customs pair: the pair's one Undo must show for either of its two names.
-        IntField<PMCConfig>(layout, "Customs - Max").Find("input").Change("12");
-        Switch<PMCConfig>(layout, "Wave PMCs").Find("input").Change(true);
+        Change(IntField<PMCConfig>(layout, "Customs - Max"), "12");
+        Change(Switch<PMCConfig>(layout, "Wave PMCs"), true);
 
         Assert.Equal(12, ModConfig.Config.PmcConfig.StartingPMCs.MapLimits.Customs.Max);
         Assert.True(ModConfig.Config.PmcConfig.Waves.Enable);
@@ -52,8 +52,8 @@ public class GeneralPagesTests : PageTest
     {
         var layout = RenderPage<ScavConfig>();
 
-        IntField<ScavConfig>(layout, "Customs - Max Scavs").Find("input").Change("7");
-        Switch<ScavConfig>(layout, "Starting Marksman").Find("input").Change(false);
+        Change(IntField<ScavConfig>(layout, "Customs - Max Scavs"), "7");
+        Change(Switch<ScavConfig>(layout, "Starting Marksman"), false);
 
         Assert.Equal(7, ModConfig.Config.ScavConfig.StartingScavs.MaxBotSpawns.Customs);
         Assert.False(ModConfig.Config.ScavConfig.StartingScavs.StartingMarksman);

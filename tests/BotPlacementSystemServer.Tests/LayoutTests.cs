@@ -9,7 +9,7 @@ namespace BotPlacementSystemServer.Tests;
 public class LayoutTests : PageTest
 {
     private static void MoveEasySlider(IRenderedComponent<MainLayout> layout, string value) =>
-        layout.FindComponent<BossConfig>().FindComponents<MudSlider<double>>()[0].Find("input").Input(value);
+        Input(layout.FindComponent<BossConfig>().FindComponents<MudSlider<double>>()[0], value);
 
     [Fact]
     public void Layout_shows_app_bar_menu_and_main_page()
@@ -113,8 +113,8 @@ public class LayoutTests : PageTest
         var layout = RenderPage<Main>();
         var boxes = layout.FindComponents<MudCheckBox<bool>>();
 
-        boxes.Single(b => b.Instance.Label == "Show Undo Button").Find("input").Change(false);
-        boxes.Single(b => b.Instance.Label == "Disable Animations").Find("input").Change(true);
+        Change(boxes.Single(b => b.Instance.Label == "Show Undo Button"), false);
+        Change(boxes.Single(b => b.Instance.Label == "Disable Animations"), true);
 
         Assert.False(ModConfig.Config.ConfigAppSettings.ShowUndo);
         Assert.Equal(["_appUndoButtonToggle", "_appDisableAnimations"], MainLayout.pendingChanges);
@@ -137,7 +137,7 @@ public class LayoutTests : PageTest
         Assert.Contains("Invalid code", layout.Markup);
         Assert.DoesNotContain("Save Config", layout.Markup);
 
-        layout.FindComponent<MudTextField<string>>().Find("input").Change("secret");
+        Change(layout.FindComponent<MudTextField<string>>(), "secret");
         ClickButton(layout, "Login");
         Assert.Contains("Save Config", layout.Markup);
         Assert.Contains(JSInterop.Invocations, i => i.Identifier == "sessionStorage.setItem" && (string)i.Arguments[0]! == "modAuth");

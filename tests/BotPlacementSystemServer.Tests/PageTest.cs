@@ -80,7 +80,7 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
     /// </summary>
     protected static void ClickButton(IRenderedComponent<MainLayout> layout, string text)
     {
-        var click = layout.FindAll("button").First(b => b.TextContent.Trim() == text).ClickAsync(new MouseEventArgs());
+        var click = layout.InvokeAsync(() => layout.FindAll("button").First(b => b.TextContent.Trim() == text).ClickAsync(new MouseEventArgs()));
         Assert.True(SpinWait.SpinUntil(() => click.IsCompleted || layout.FindComponents<MudDialog>().Count > 0, TimeSpan.FromSeconds(10)));
         if (click.IsFaulted)
             click.GetAwaiter().GetResult();
@@ -98,6 +98,16 @@ public abstract class PageTest : BunitContext, IAsyncLifetime
             Assert.DoesNotContain(layout.FindAll("button"), b => b.HasAttribute("disabled") && b.TextContent.Trim() is "Save Config" or "Reload Config");
         });
     }
+
+    /// <summary>
+    /// Raises change or input on a field's input element, found and raised on the renderer's
+    /// dispatcher so that no render comes between the two, and waits until the field's handler has run.
+    /// </summary>
+    protected static void Change<TField>(IRenderedComponent<TField> field, object value) where TField : IComponent =>
+        Assert.True(field.InvokeAsync(() => field.Find("input").ChangeAsync(value)).Wait(TimeSpan.FromSeconds(10)));
+
+    protected static void Input<TField>(IRenderedComponent<TField> field, object value) where TField : IComponent =>
+        Assert.True(field.InvokeAsync(() => field.Find("input").InputAsync(value)).Wait(TimeSpan.FromSeconds(10)));
 
     /// <summary>
     /// Picks zones in a zone select as the page's own handler receives them.
@@ -129,5 +139,5 @@ internal static class IconButtonExtensions
     /// Clicks an Undo or Default icon button and waits until its handler has run.
     /// </summary>
     public static void ClickAndWait(this IRenderedComponent<MudIconButton> button) =>
-        Assert.True(button.Find("button").ClickAsync(new MouseEventArgs()).Wait(TimeSpan.FromSeconds(10)));
+        Assert.True(button.InvokeAsync(() => button.Find("button").ClickAsync(new MouseEventArgs())).Wait(TimeSpan.FromSeconds(10)));
 }

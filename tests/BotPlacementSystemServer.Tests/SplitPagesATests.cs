@@ -34,8 +34,8 @@ public class SplitPagesATests : PageTest
         var page = layout.FindComponent<Kolontay>();
         var boss = ModConfig.Config.BossConfig.BossKolontay;
 
-        page.FindComponents<MudSwitch<bool>>()[0].Find("input").Change(false);
-        page.FindComponents<MudSlider<int>>()[0].Find("input").Input("25");
+        Change(page.FindComponents<MudSwitch<bool>>()[0], false);
+        Input(page.FindComponents<MudSlider<int>>()[0], "25");
         await PickZones<Kolontay>(layout, 9, "ZoneTunnel");
 
         Assert.False(boss.Enable);
@@ -75,7 +75,7 @@ public class SplitPagesATests : PageTest
         Assert.Equal(13, sliders.Count);
         Assert.Equal(30, sliders[8].Instance.Value);
         Assert.Equal(30, sliders[10].Instance.Value);
-        sliders[12].Find("input").Input("7");
+        Input(sliders[12], "7");
         Assert.Equal(7, chances.Labyrinth);
         Assert.Equal(["_kolontay_Labyrinth_SpawnChance"], MainLayout.pendingChanges);
         Assert.Equal(30, chances.TarkovStreets);
@@ -88,7 +88,7 @@ public class SplitPagesATests : PageTest
         var page = layout.FindComponent<Zryachiy>();
         var boss = ModConfig.Config.BossConfig.BossZryachiy;
 
-        page.FindComponents<MudNumericField<long>>()[0].Find("input").Change("120");
+        Change(page.FindComponents<MudNumericField<long>>()[0], "120");
         await PickZones<Zryachiy>(layout, 10, "ZoneMvd", "ZoneCinema");
 
         Assert.Equal(120, boss.Time);
@@ -108,8 +108,8 @@ public class SplitPagesATests : PageTest
         var page = layout.FindComponent<Raider>();
         var boss = ModConfig.Config.BossConfig.PmcBot;
 
-        page.FindComponents<MudSwitch<bool>>()[0].Find("input").Change(false);
-        page.FindComponents<MudNumericField<int>>()[9].Find("input").Change("35");
+        Change(page.FindComponents<MudSwitch<bool>>()[0], false);
+        Change(page.FindComponents<MudNumericField<int>>()[9], "35");
         await PickZones<Raider>(layout, 4, "BotZoneGate1");
 
         Assert.False(boss.Enable);
@@ -152,8 +152,8 @@ public class SplitPagesATests : PageTest
         var page = layout.FindComponent<Rogue>();
         var boss = ModConfig.Config.BossConfig.ExUsec;
 
-        page.FindComponents<MudSwitch<bool?>>()[0].Find("input").Change(true);
-        page.FindComponents<MudNumericField<long>>()[0].Find("input").Change("300");
+        Change(page.FindComponents<MudSwitch<bool?>>()[0], true);
+        Change(page.FindComponents<MudNumericField<long>>()[0], "300");
         await PickZones<Rogue>(layout, 8, "ZoneSandbox");
         await PickZones<Rogue>(layout, 11, "ZoneUsecBase");
 

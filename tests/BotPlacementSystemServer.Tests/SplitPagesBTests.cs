@@ -31,9 +31,9 @@ public class SplitPagesBTests : PageTest
         string chanceMap, Func<BossSettings, int> chance, string zonesMap, Func<BossSettings, string> zones) where TPage : class, IComponent
     {
         var layout = RenderPage<TPage>();
-        layout.FindComponent<TPage>().FindComponents<MudSwitch<bool>>()[0].Find("input").Change(false);
-        Field<TPage, MudNumericField<long>>(layout, f => f.Label, "Time").Find("input").Change("300");
-        Field<TPage, MudNumericField<int>>(layout, f => f.Label, $"{chanceMap} - Spawn Chance").Find("input").Change("40");
+        Change(layout.FindComponent<TPage>().FindComponents<MudSwitch<bool>>()[0], false);
+        Change(Field<TPage, MudNumericField<long>>(layout, f => f.Label, "Time"), "300");
+        Change(Field<TPage, MudNumericField<int>>(layout, f => f.Label, $"{chanceMap} - Spawn Chance"), "40");
         await PickZones<TPage>(layout, $"{zonesMap} - Spawns", "ZoneA", "ZoneB");
 
         Assert.False(settings().Enable);
@@ -134,7 +134,7 @@ public class SplitPagesBTests : PageTest
         Click<TagillaHelperAgro>(layout, Icons.Material.Filled.Undo);
         Assert.Null(boss.AddExtraSpawns);
 
-        Field<TagillaHelperAgro, MudSwitch<bool?>>(layout, s => s.Label, "Disable Vanilla Spawns").Find("input").Change(true);
+        Change(Field<TagillaHelperAgro, MudSwitch<bool?>>(layout, s => s.Label, "Disable Vanilla Spawns"), true);
         Assert.True(boss.DisableVanillaSpawns);
         Assert.False(ModConfig.Config.BossConfig.ExUsec.DisableVanillaSpawns);
         Assert.Equal(["_TagillaHelperAgro_DisableVanillaSpawns"], MainLayout.pendingChanges);
