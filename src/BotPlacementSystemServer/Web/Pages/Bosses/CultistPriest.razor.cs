@@ -609,7 +609,7 @@ public partial class CultistPriest : ComponentBase
 
     /// <summary>
     /// Shoreline's spawn chance ends this part; its undo/default methods and its zones are in
-    /// CultistPriest.2.razor.cs.
+    /// CultistPriest.ShorelineToLabyrinth.razor.cs.
     /// </summary>
     private int _sectantPriest_Shoreline_SpawnChance
     {

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
-using _botplacementsystem.Globals;
-using _botplacementsystem.Web.Core;
+using BotPlacementSystemServer.Globals;
+using BotPlacementSystemServer.Web.Core;
 using MudBlazor;
 
-namespace _botplacementsystem.Web.Pages.Bosses;
+namespace BotPlacementSystemServer.Web.Pages.Bosses;
 
 public partial class Smuggler
 {
