@@ -128,13 +128,13 @@ public partial class Goons
             // the join starts with a comma, as in ["", "ZoneScavBase"] giving ",ZoneScavBase".
             // TrimStart drops that leading comma. An empty selection is stored as "", which the
             // getter turns back into [""].
-            var e = value.Any() ? string.Join(',', value).TrimStart(',') : "";
+            var zones = value.Any() ? string.Join(',', value).TrimStart(',') : "";
 
             // This setter writes the config before calling UpdateView, the reverse of the scalar
             // setters. UpdateView gets the joined string, so it compares like with like against
             // the stored original.
-            ModConfig.Config.BossConfig.BossKnight.BossZone.Customs = e;
-            Utils.UpdateView(e, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Customs);
+            ModConfig.Config.BossConfig.BossKnight.BossZone.Customs = zones;
+            Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Customs);
         }
     }
 
@@ -194,10 +194,10 @@ public partial class Goons
         set
         {
             // Same leading-comma trim as Customs.
-            var e = value.Any() ? string.Join(',', value).TrimStart(',') : "";
+            var zones = value.Any() ? string.Join(',', value).TrimStart(',') : "";
 
-            ModConfig.Config.BossConfig.BossKnight.BossZone.Factory4Day = e;
-            Utils.UpdateView(e, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Factory4Day);
+            ModConfig.Config.BossConfig.BossKnight.BossZone.Factory4Day = zones;
+            Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Factory4Day);
         }
     }
 
@@ -250,10 +250,10 @@ public partial class Goons
         set
         {
             // Same leading-comma trim as Customs.
-            var e = value.Any() ? string.Join(',', value).TrimStart(',') : "";
+            var zones = value.Any() ? string.Join(',', value).TrimStart(',') : "";
 
-            ModConfig.Config.BossConfig.BossKnight.BossZone.Factory4Night = e;
-            Utils.UpdateView(e, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Factory4Night);
+            ModConfig.Config.BossConfig.BossKnight.BossZone.Factory4Night = zones;
+            Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Factory4Night);
         }
     }
 
@@ -304,10 +304,10 @@ public partial class Goons
         set
         {
             // Same leading-comma trim as Customs.
-            var e = value.Any() ? string.Join(',', value).TrimStart(',') : "";
+            var zones = value.Any() ? string.Join(',', value).TrimStart(',') : "";
 
-            ModConfig.Config.BossConfig.BossKnight.BossZone.Interchange = e;
-            Utils.UpdateView(e, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Interchange);
+            ModConfig.Config.BossConfig.BossKnight.BossZone.Interchange = zones;
+            Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Interchange);
         }
     }
 
@@ -359,10 +359,10 @@ public partial class Goons
         set
         {
             // Same leading-comma trim as Customs.
-            var e = value.Any() ? string.Join(',', value).TrimStart(',') : "";
+            var zones = value.Any() ? string.Join(',', value).TrimStart(',') : "";
 
-            ModConfig.Config.BossConfig.BossKnight.BossZone.Laboratory = e;
-            Utils.UpdateView(e, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Laboratory);
+            ModConfig.Config.BossConfig.BossKnight.BossZone.Laboratory = zones;
+            Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Laboratory);
         }
     }
 
@@ -413,10 +413,10 @@ public partial class Goons
         set
         {
             // Same leading-comma trim as Customs.
-            var e = value.Any() ? string.Join(',', value).TrimStart(',') : "";
+            var zones = value.Any() ? string.Join(',', value).TrimStart(',') : "";
 
-            ModConfig.Config.BossConfig.BossKnight.BossZone.Lighthouse = e;
-            Utils.UpdateView(e, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Lighthouse);
+            ModConfig.Config.BossConfig.BossKnight.BossZone.Lighthouse = zones;
+            Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Lighthouse);
         }
     }
 
@@ -470,10 +470,10 @@ public partial class Goons
         set
         {
             // Same leading-comma trim as Customs.
-            var e = value.Any() ? string.Join(',', value).TrimStart(',') : "";
+            var zones = value.Any() ? string.Join(',', value).TrimStart(',') : "";
 
-            ModConfig.Config.BossConfig.BossKnight.BossZone.Reserve = e;
-            Utils.UpdateView(e, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Reserve);
+            ModConfig.Config.BossConfig.BossKnight.BossZone.Reserve = zones;
+            Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.Reserve);
         }
     }
 
@@ -524,10 +524,10 @@ public partial class Goons
         set
         {
             // Same leading-comma trim as Customs.
-            var e = value.Any() ? string.Join(',', value).TrimStart(',') : "";
+            var zones = value.Any() ? string.Join(',', value).TrimStart(',') : "";
 
-            ModConfig.Config.BossConfig.BossKnight.BossZone.GroundZero = e;
-            Utils.UpdateView(e, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.GroundZero);
+            ModConfig.Config.BossConfig.BossKnight.BossZone.GroundZero = zones;
+            Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.GroundZero);
         }
     }
 
@@ -578,10 +578,10 @@ public partial class Goons
         set
         {
             // Same leading-comma trim as Customs.
-            var e = value.Any() ? string.Join(',', value).TrimStart(',') : "";
+            var zones = value.Any() ? string.Join(',', value).TrimStart(',') : "";
 
-            ModConfig.Config.BossConfig.BossKnight.BossZone.GroundZeroHigh = e;
-            Utils.UpdateView(e, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.GroundZeroHigh);
+            ModConfig.Config.BossConfig.BossKnight.BossZone.GroundZeroHigh = zones;
+            Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKnight.BossZone.GroundZeroHigh);
         }
     }
 

@@ -132,9 +132,9 @@ public partial class Kaban : ComponentBase
             // getter produces for an empty field. For example, ["", "ZoneA", "ZoneB"] joins to
             // ",ZoneA,ZoneB" and is stored as "ZoneA,ZoneB". A blank item in the middle or at the
             // end still leaves ",," or a trailing comma in the stored string.
-            var list = string.Join(',', value).TrimStart(',');
-            ModConfig.Config.BossConfig.BossBoar.BossZone.Customs = list;
-            Core.Utils.UpdateView(list, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Customs);
+            var zones = string.Join(',', value).TrimStart(',');
+            ModConfig.Config.BossConfig.BossBoar.BossZone.Customs = zones;
+            Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Customs);
         }
     }
 
@@ -197,9 +197,9 @@ public partial class Kaban : ComponentBase
             }
             // Same leading-comma trim as the Customs setter. Only commas before the first zone are
             // removed.
-            var list = string.Join(',', value).TrimStart(',');
-            ModConfig.Config.BossConfig.BossBoar.BossZone.Factory4Day = list;
-            Core.Utils.UpdateView(list, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Factory4Day);
+            var zones = string.Join(',', value).TrimStart(',');
+            ModConfig.Config.BossConfig.BossBoar.BossZone.Factory4Day = zones;
+            Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Factory4Day);
         }
     }
 
@@ -253,9 +253,9 @@ public partial class Kaban : ComponentBase
             }
             // Only leading commas are trimmed; an empty field selected with other zones collapses
             // to just those zones.
-            var list = string.Join(',', value).TrimStart(',');
-            ModConfig.Config.BossConfig.BossBoar.BossZone.Factory4Night = list;
-            Core.Utils.UpdateView(list, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Factory4Night);
+            var zones = string.Join(',', value).TrimStart(',');
+            ModConfig.Config.BossConfig.BossBoar.BossZone.Factory4Night = zones;
+            Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Factory4Night);
         }
     }
 
@@ -307,9 +307,9 @@ public partial class Kaban : ComponentBase
                 return;
             }
             // For example, ["", "ZoneA"] is stored as "ZoneA".
-            var list = string.Join(',', value).TrimStart(',');
-            ModConfig.Config.BossConfig.BossBoar.BossZone.Interchange = list;
-            Core.Utils.UpdateView(list, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Interchange);
+            var zones = string.Join(',', value).TrimStart(',');
+            ModConfig.Config.BossConfig.BossBoar.BossZone.Interchange = zones;
+            Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Interchange);
         }
     }
 
@@ -361,9 +361,9 @@ public partial class Kaban : ComponentBase
                 return;
             }
             // Leading commas from the blank first item are removed before storing.
-            var list = string.Join(',', value).TrimStart(',');
-            ModConfig.Config.BossConfig.BossBoar.BossZone.Laboratory = list;
-            Core.Utils.UpdateView(list, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Laboratory);
+            var zones = string.Join(',', value).TrimStart(',');
+            ModConfig.Config.BossConfig.BossBoar.BossZone.Laboratory = zones;
+            Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Laboratory);
         }
     }
 
@@ -415,9 +415,9 @@ public partial class Kaban : ComponentBase
                 return;
             }
             // Leading commas from the blank first item are removed before storing.
-            var list = string.Join(',', value).TrimStart(',');
-            ModConfig.Config.BossConfig.BossBoar.BossZone.Lighthouse = list;
-            Core.Utils.UpdateView(list, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Lighthouse);
+            var zones = string.Join(',', value).TrimStart(',');
+            ModConfig.Config.BossConfig.BossBoar.BossZone.Lighthouse = zones;
+            Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Lighthouse);
         }
     }
 
@@ -469,9 +469,9 @@ public partial class Kaban : ComponentBase
                 return;
             }
             // Leading commas from the blank first item are removed before storing.
-            var list = string.Join(',', value).TrimStart(',');
-            ModConfig.Config.BossConfig.BossBoar.BossZone.Reserve = list;
-            Core.Utils.UpdateView(list, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Reserve);
+            var zones = string.Join(',', value).TrimStart(',');
+            ModConfig.Config.BossConfig.BossBoar.BossZone.Reserve = zones;
+            Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.Reserve);
         }
     }
 
@@ -523,9 +523,9 @@ public partial class Kaban : ComponentBase
                 return;
             }
             // Leading commas from the blank first item are removed before storing.
-            var list = string.Join(',', value).TrimStart(',');
-            ModConfig.Config.BossConfig.BossBoar.BossZone.GroundZero = list;
-            Core.Utils.UpdateView(list, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.GroundZero);
+            var zones = string.Join(',', value).TrimStart(',');
+            ModConfig.Config.BossConfig.BossBoar.BossZone.GroundZero = zones;
+            Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.GroundZero);
         }
     }
 
@@ -577,9 +577,9 @@ public partial class Kaban : ComponentBase
                 return;
             }
             // Leading commas from the blank first item are removed before storing.
-            var list = string.Join(',', value).TrimStart(',');
-            ModConfig.Config.BossConfig.BossBoar.BossZone.GroundZeroHigh = list;
-            Core.Utils.UpdateView(list, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.GroundZeroHigh);
+            var zones = string.Join(',', value).TrimStart(',');
+            ModConfig.Config.BossConfig.BossBoar.BossZone.GroundZeroHigh = zones;
+            Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossBoar.BossZone.GroundZeroHigh);
         }
     }
 

@@ -162,9 +162,9 @@ public partial class KillaAgro : ComponentBase
                 // empty field. For example, ["", "ZoneA"] joins to ",ZoneA" and is stored as
                 // "ZoneA". Only leading commas are trimmed, so a blank entry in the middle of the
                 // list survives the join.
-                var instancedValue = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Customs = instancedValue;
-                UpdateView(instancedValue, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Customs, "_killaAgro_Customs_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Customs = zones;
+                UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Customs, "_killaAgro_Customs_SpawnZones");
             }
         }
     }
@@ -232,9 +232,9 @@ public partial class KillaAgro : ComponentBase
             }
             else
             {
-                var instancedValue = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Factory4Day = instancedValue;
-                UpdateView(instancedValue, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Factory4Day, "_killaAgro_FactoryDay_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Factory4Day = zones;
+                UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Factory4Day, "_killaAgro_FactoryDay_SpawnZones");
             }
         }
     }
@@ -289,9 +289,9 @@ public partial class KillaAgro : ComponentBase
             }
             else
             {
-                var instancedValue = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Factory4Night = instancedValue;
-                UpdateView(instancedValue, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Factory4Night, "_killaAgro_FactoryNight_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Factory4Night = zones;
+                UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Factory4Night, "_killaAgro_FactoryNight_SpawnZones");
             }
         }
     }
@@ -345,9 +345,9 @@ public partial class KillaAgro : ComponentBase
             }
             else
             {
-                var instancedValue = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Interchange = instancedValue;
-                UpdateView(instancedValue, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Interchange, "_killaAgro_Interchange_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Interchange = zones;
+                UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Interchange, "_killaAgro_Interchange_SpawnZones");
             }
         }
     }
@@ -401,9 +401,9 @@ public partial class KillaAgro : ComponentBase
             }
             else
             {
-                var instancedValue = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Laboratory = instancedValue;
-                UpdateView(instancedValue, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Laboratory, "_killaAgro_Labs_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Laboratory = zones;
+                UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Laboratory, "_killaAgro_Labs_SpawnZones");
             }
         }
     }
@@ -457,9 +457,9 @@ public partial class KillaAgro : ComponentBase
             }
             else
             {
-                var instancedValue = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Lighthouse = instancedValue;
-                UpdateView(instancedValue, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Lighthouse, "_killaAgro_Lighthouse_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Lighthouse = zones;
+                UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Lighthouse, "_killaAgro_Lighthouse_SpawnZones");
             }
         }
     }
@@ -513,9 +513,9 @@ public partial class KillaAgro : ComponentBase
             }
             else
             {
-                var instancedValue = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Reserve = instancedValue;
-                UpdateView(instancedValue, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Reserve, "_killaAgro_Reserve_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.Reserve = zones;
+                UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.Reserve, "_killaAgro_Reserve_SpawnZones");
             }
         }
     }
@@ -569,9 +569,9 @@ public partial class KillaAgro : ComponentBase
             }
             else
             {
-                var instancedValue = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.GroundZero = instancedValue;
-                UpdateView(instancedValue, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.GroundZero, "_killaAgro_GroundZero_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.GroundZero = zones;
+                UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.GroundZero, "_killaAgro_GroundZero_SpawnZones");
             }
         }
     }
@@ -629,9 +629,9 @@ public partial class KillaAgro : ComponentBase
             }
             else
             {
-                var instancedValue = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.GroundZeroHigh = instancedValue;
-                UpdateView(instancedValue, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.GroundZeroHigh, "_killaAgro_GroundZeroHigh_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.BossKillaAgro.BossZone.GroundZeroHigh = zones;
+                UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossKillaAgro.BossZone.GroundZeroHigh, "_killaAgro_GroundZeroHigh_SpawnZones");
             }
         }
     }

@@ -126,9 +126,9 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
                 // stored "" gives [""], the admin adds "ZoneA" to get ["", "ZoneA"], the join
                 // gives ",ZoneA", and the trim stores "ZoneA". Only leading commas are removed; a
                 // blank in the middle or at the end stays in the string.
-                var e = string.Join(',', value).TrimStart(',');
-                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Customs = e;
-                Utils.UpdateView(e, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Customs, "_kolontay_Customs_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Customs = zones;
+                Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Customs, "_kolontay_Customs_SpawnZones");
             }
         }
 
@@ -190,9 +190,9 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
                     Utils.UpdateView(string.Empty, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Factory4Day, "_kolontay_FactoryDay_SpawnZones");
                     return;
                 }
-                var e = string.Join(',', value).TrimStart(',');
-                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Factory4Day = e;
-                Utils.UpdateView(e, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Factory4Day, "_kolontay_FactoryDay_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Factory4Day = zones;
+                Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Factory4Day, "_kolontay_FactoryDay_SpawnZones");
             }
         }
 
@@ -244,9 +244,9 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
                     Utils.UpdateView(string.Empty, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Factory4Night, "_kolontay_FactoryNight_SpawnZones");
                     return;
                 }
-                var e = string.Join(',', value).TrimStart(',');
-                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Factory4Night = e;
-                Utils.UpdateView(e, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Factory4Night, "_kolontay_FactoryNight_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Factory4Night = zones;
+                Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Factory4Night, "_kolontay_FactoryNight_SpawnZones");
             }
         }
 
@@ -298,9 +298,9 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
                     Utils.UpdateView("", Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Interchange, "_kolontay_Interchange_SpawnZones");
                     return;
                 }
-                var e = string.Join(',', value).TrimStart(',');
-                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Interchange = e;
-                Utils.UpdateView(e, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Interchange, "_kolontay_Interchange_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Interchange = zones;
+                Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Interchange, "_kolontay_Interchange_SpawnZones");
             }
         }
 
@@ -352,9 +352,9 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
                     Utils.UpdateView("", Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Laboratory, "_kolontay_Labs_SpawnZones");
                     return;
                 }
-                var e = string.Join(',', value).TrimStart(',');
-                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Laboratory = e;
-                Utils.UpdateView(e, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Laboratory, "_kolontay_Labs_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Laboratory = zones;
+                Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Laboratory, "_kolontay_Labs_SpawnZones");
             }
         }
 
@@ -405,9 +405,9 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
                     Utils.UpdateView("", Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Lighthouse, "_kolontay_Lighthouse_SpawnZones");
                     return;
                 }
-                var e = string.Join(',', value).TrimStart(',');
-                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Lighthouse = e;
-                Utils.UpdateView(e, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Lighthouse, "_kolontay_Lighthouse_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Lighthouse = zones;
+                Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Lighthouse, "_kolontay_Lighthouse_SpawnZones");
             }
         }
 
@@ -458,9 +458,9 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
                     Utils.UpdateView("", Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Reserve, "_kolontay_Reserve_SpawnZones");
                     return;
                 }
-                var e = string.Join(',', value).TrimStart(',');
-                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Reserve = e;
-                Utils.UpdateView(e, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Reserve, "_kolontay_Reserve_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.Reserve = zones;
+                Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.Reserve, "_kolontay_Reserve_SpawnZones");
             }
         }
 
@@ -511,9 +511,9 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
                     Utils.UpdateView("", Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.GroundZero, "_kolontay_GroundZero_SpawnZones");
                     return;
                 }
-                var e = string.Join(',', value).TrimStart(',');
-                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.GroundZero = e;
-                Utils.UpdateView(e, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.GroundZero, "_kolontay_GroundZero_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.GroundZero = zones;
+                Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.GroundZero, "_kolontay_GroundZero_SpawnZones");
             }
         }
 
@@ -565,9 +565,9 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
                     Utils.UpdateView("", Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.GroundZeroHigh, "_kolontay_GroundZeroHigh_SpawnZones");
                     return;
                 }
-                var e = string.Join(',', value).TrimStart(',');
-                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.GroundZeroHigh = e;
-                Utils.UpdateView(e, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.GroundZeroHigh, "_kolontay_GroundZeroHigh_SpawnZones");
+                var zones = string.Join(',', value).TrimStart(',');
+                Globals.ModConfig.Config.BossConfig.BossKolontay.BossZone.GroundZeroHigh = zones;
+                Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossKolontay.BossZone.GroundZeroHigh, "_kolontay_GroundZeroHigh_SpawnZones");
             }
         }
 

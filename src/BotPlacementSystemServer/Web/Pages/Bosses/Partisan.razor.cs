@@ -142,12 +142,12 @@ public partial class Partisan : ComponentBase
             // end up first. For example, ["", "ZoneA"] joins to ",ZoneA", and TrimStart turns that
             // into "ZoneA". Only leading commas are removed, so a blank entry anywhere else stays
             // in the string as an extra comma.
-            string newB = string.Join(',', value).TrimStart(',');
+            string zones = string.Join(',', value).TrimStart(',');
 
             // Config is updated before UpdateView here, which is the opposite order from the
             // scalar setters.
-            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Customs = newB;
-            Utils.UpdateView(newB, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Customs);
+            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Customs = zones;
+            Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Customs);
         }
     }
     
@@ -217,10 +217,10 @@ public partial class Partisan : ComponentBase
             
             // This trim removes the leading comma left by the blank entry that the getter returns
             // for "".
-            string newB = string.Join(',', value).TrimStart(',');
+            string zones = string.Join(',', value).TrimStart(',');
 
-            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Factory4Day = newB;
-            Utils.UpdateView(newB, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Factory4Day);
+            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Factory4Day = zones;
+            Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Factory4Day);
         }
     }
     
@@ -282,10 +282,10 @@ public partial class Partisan : ComponentBase
             }
             
             // This trim removes the leading comma left by the getter's blank entry for "".
-            string newB = string.Join(',', value).TrimStart(',');
+            string zones = string.Join(',', value).TrimStart(',');
 
-            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Factory4Night = newB;
-            Utils.UpdateView(newB, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Factory4Night);
+            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Factory4Night = zones;
+            Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Factory4Night);
         }
     }
     
@@ -343,10 +343,10 @@ public partial class Partisan : ComponentBase
             }
             
             // This trim removes the leading comma left by the getter's blank entry for "".
-            string newB = string.Join(',', value).TrimStart(',');
+            string zones = string.Join(',', value).TrimStart(',');
 
-            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Interchange = newB;
-            Utils.UpdateView(newB, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Interchange);
+            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Interchange = zones;
+            Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Interchange);
         }
     }
     
@@ -407,10 +407,10 @@ public partial class Partisan : ComponentBase
             }
             
             // This trim removes the leading comma left by the getter's blank entry for "".
-            string newB = string.Join(',', value).TrimStart(',');
+            string zones = string.Join(',', value).TrimStart(',');
 
-            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Laboratory = newB;
-            Utils.UpdateView(newB, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Laboratory);
+            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Laboratory = zones;
+            Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Laboratory);
         }
     }
     
@@ -468,10 +468,10 @@ public partial class Partisan : ComponentBase
             }
             
             // This trim removes the leading comma left by the getter's blank entry for "".
-            string newB = string.Join(',', value).TrimStart(',');
+            string zones = string.Join(',', value).TrimStart(',');
 
-            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Lighthouse = newB;
-            Utils.UpdateView(newB, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Lighthouse);
+            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Lighthouse = zones;
+            Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Lighthouse);
         }
     }
     
@@ -529,10 +529,10 @@ public partial class Partisan : ComponentBase
             }
             
             // This trim removes the leading comma left by the getter's blank entry for "".
-            string newB = string.Join(',', value).TrimStart(',');
+            string zones = string.Join(',', value).TrimStart(',');
 
-            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Reserve = newB;
-            Utils.UpdateView(newB, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Reserve);
+            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.Reserve = zones;
+            Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.Reserve);
         }
     }
     
@@ -589,10 +589,10 @@ public partial class Partisan : ComponentBase
             }
             
             // This trim removes the leading comma left by the getter's blank entry for "".
-            string newB = string.Join(',', value).TrimStart(',');
+            string zones = string.Join(',', value).TrimStart(',');
 
-            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.GroundZero = newB;
-            Utils.UpdateView(newB, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.GroundZero);
+            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.GroundZero = zones;
+            Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.GroundZero);
         }
     }
     
@@ -650,10 +650,10 @@ public partial class Partisan : ComponentBase
             }
             
             // This trim removes the leading comma left by the getter's blank entry for "".
-            string newB = string.Join(',', value).TrimStart(',');
+            string zones = string.Join(',', value).TrimStart(',');
 
-            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.GroundZeroHigh = newB;
-            Utils.UpdateView(newB, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.GroundZeroHigh);
+            Globals.ModConfig.Config.BossConfig.BossPartisan.BossZone.GroundZeroHigh = zones;
+            Utils.UpdateView(zones, Globals.ModConfig.OriginalConfig.BossConfig.BossPartisan.BossZone.GroundZeroHigh);
         }
     }
     

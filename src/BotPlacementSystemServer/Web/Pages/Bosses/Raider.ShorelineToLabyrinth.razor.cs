@@ -67,13 +67,13 @@ public partial class Raider : ComponentBase
             // TrimStart drops a leading comma left by the blank entry the getter yields for an
             // empty string. For example, ["", "ZonePort"] joins to ",ZonePort" and is stored as
             // "ZonePort".
-            var gey = string.Join(',', value).TrimStart(',');
+            var zones = string.Join(',', value).TrimStart(',');
 
             // Push to config
-            ModConfig.Config.BossConfig.PmcBot.BossZone.Shoreline = gey;
+            ModConfig.Config.BossConfig.PmcBot.BossZone.Shoreline = zones;
 
             // Update to view
-            BotPlacementSystemServer.Web.Core.Utils.UpdateView(gey, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Shoreline, nameof(_Raider_Shoreline_SpawnZones));
+            BotPlacementSystemServer.Web.Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Shoreline, nameof(_Raider_Shoreline_SpawnZones));
         }
     }
 
@@ -204,13 +204,13 @@ public partial class Raider : ComponentBase
 
             // Strips the leading comma caused by a blank first entry. For example, ["", "ZoneMvd",
             // "ZoneCinema"] is stored as "ZoneMvd,ZoneCinema".
-            var gey = string.Join(',', value).TrimStart(',');
+            var zones = string.Join(',', value).TrimStart(',');
 
             // Push to config
-            ModConfig.Config.BossConfig.PmcBot.BossZone.TarkovStreets = gey;
+            ModConfig.Config.BossConfig.PmcBot.BossZone.TarkovStreets = zones;
 
             // Update to view
-            BotPlacementSystemServer.Web.Core.Utils.UpdateView(gey, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.TarkovStreets, nameof(_Raider_Streets_SpawnZones));
+            BotPlacementSystemServer.Web.Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.TarkovStreets, nameof(_Raider_Streets_SpawnZones));
         }
     }
 
@@ -285,13 +285,13 @@ public partial class Raider : ComponentBase
 
             // Only leading commas are trimmed. Blank entries later in the selection would still
             // leave ",," in the stored string.
-            var gey = string.Join(',', value).TrimStart(',');
+            var zones = string.Join(',', value).TrimStart(',');
 
             // Push to config
-            ModConfig.Config.BossConfig.PmcBot.BossZone.Woods = gey;
+            ModConfig.Config.BossConfig.PmcBot.BossZone.Woods = zones;
 
             // Update to view
-            BotPlacementSystemServer.Web.Core.Utils.UpdateView(gey, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Woods, nameof(_Raider_Woods_SpawnZones));
+            BotPlacementSystemServer.Web.Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Woods, nameof(_Raider_Woods_SpawnZones));
         }
     }
 
@@ -361,13 +361,13 @@ public partial class Raider : ComponentBase
 
             // A selection of only the blank option joins to "", so an empty string is stored here
             // too.
-            var gey = string.Join(',', value).TrimStart(',');
+            var zones = string.Join(',', value).TrimStart(',');
 
             // Push to config
-            ModConfig.Config.BossConfig.PmcBot.BossZone.Labyrinth = gey;
+            ModConfig.Config.BossConfig.PmcBot.BossZone.Labyrinth = zones;
 
             // Update to view
-            BotPlacementSystemServer.Web.Core.Utils.UpdateView(gey, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Labyrinth, nameof(_Raider_Labyrinth_SpawnZones));
+            BotPlacementSystemServer.Web.Core.Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Labyrinth, nameof(_Raider_Labyrinth_SpawnZones));
         }
     }
 

@@ -186,9 +186,9 @@ public partial class Raider : ComponentBase
                 // TrimStart drops leading commas left by an empty entry. Reading "" gives [""]
                 // from Split, so picking "ZoneA" afterwards yields ["", "ZoneA"], which joins to
                 // ",ZoneA" and is stored as "ZoneA".
-                var customsZoneList = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.PmcBot.BossZone.Customs = customsZoneList;
-                Utils.UpdateView(customsZoneList, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Customs, nameof(_Raider_Customs_SpawnZones));
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.PmcBot.BossZone.Customs = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Customs, nameof(_Raider_Customs_SpawnZones));
             }
         }
     }
@@ -256,9 +256,9 @@ public partial class Raider : ComponentBase
             {
                 // Same join-and-trim rule as the other maps, so a leading empty entry from an
                 // empty stored string is dropped.
-                var FactoryDayZoneList = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.PmcBot.BossZone.Factory4Day = FactoryDayZoneList;
-                Utils.UpdateView(FactoryDayZoneList, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Factory4Day, nameof(_Raider_FactoryDay_SpawnZones));
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.PmcBot.BossZone.Factory4Day = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Factory4Day, nameof(_Raider_FactoryDay_SpawnZones));
             }
         }
     }
@@ -315,9 +315,9 @@ public partial class Raider : ComponentBase
             }
             else
             {
-                var FactoryNightZoneList = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.PmcBot.BossZone.Factory4Night = FactoryNightZoneList;
-                Utils.UpdateView(FactoryNightZoneList, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Factory4Night, nameof(_Raider_FactoryNight_SpawnZones));
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.PmcBot.BossZone.Factory4Night = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Factory4Night, nameof(_Raider_FactoryNight_SpawnZones));
             }
         }
     }
@@ -373,9 +373,9 @@ public partial class Raider : ComponentBase
             }
             else
             {
-                var interchangeZoneList = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.PmcBot.BossZone.Interchange = interchangeZoneList;
-                Utils.UpdateView(interchangeZoneList, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Interchange, nameof(_Raider_Interchange_SpawnZones));
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.PmcBot.BossZone.Interchange = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Interchange, nameof(_Raider_Interchange_SpawnZones));
             }
         }
     }
@@ -432,9 +432,9 @@ public partial class Raider : ComponentBase
             }
             else
             {
-                var labZoneList = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.PmcBot.BossZone.Laboratory = labZoneList;
-                Utils.UpdateView(labZoneList, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Laboratory, nameof(_Raider_Labs_SpawnZones));
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.PmcBot.BossZone.Laboratory = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Laboratory, nameof(_Raider_Labs_SpawnZones));
             }
         }
     }
@@ -494,9 +494,9 @@ public partial class Raider : ComponentBase
             }
             else
             {
-                var lighthouseZoneList = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.PmcBot.BossZone.Lighthouse = lighthouseZoneList;
-                Utils.UpdateView(lighthouseZoneList, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Lighthouse, nameof(_Raider_Lighthouse_SpawnZones));
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.PmcBot.BossZone.Lighthouse = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Lighthouse, nameof(_Raider_Lighthouse_SpawnZones));
             }
         }
     }
@@ -553,9 +553,9 @@ public partial class Raider : ComponentBase
             }
             else
             {
-                var reserveZoneList = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.PmcBot.BossZone.Reserve = reserveZoneList;
-                Utils.UpdateView(reserveZoneList, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Reserve, nameof(_Raider_Reserve_SpawnZones));
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.PmcBot.BossZone.Reserve = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.Reserve, nameof(_Raider_Reserve_SpawnZones));
             }
         }
     }
@@ -612,9 +612,9 @@ public partial class Raider : ComponentBase
             }
             else
             {
-                var cleanSpawnPoints = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.PmcBot.BossZone.GroundZero = cleanSpawnPoints;
-                Utils.UpdateView(cleanSpawnPoints, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.GroundZero, nameof(_Raider_GroundZero_SpawnZones));
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.PmcBot.BossZone.GroundZero = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.GroundZero, nameof(_Raider_GroundZero_SpawnZones));
             }
         }
     }
@@ -671,9 +671,9 @@ public partial class Raider : ComponentBase
             }
             else
             {
-                var cleanSpawnPoints = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.PmcBot.BossZone.GroundZeroHigh = cleanSpawnPoints;
-                Utils.UpdateView(cleanSpawnPoints, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.GroundZeroHigh, nameof(_Raider_GroundZeroHigh_SpawnZones));
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.PmcBot.BossZone.GroundZeroHigh = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.PmcBot.BossZone.GroundZeroHigh, nameof(_Raider_GroundZeroHigh_SpawnZones));
             }
         }
     }

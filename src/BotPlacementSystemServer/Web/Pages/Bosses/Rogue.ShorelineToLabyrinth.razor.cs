@@ -203,11 +203,11 @@ public partial class Rogue : ComponentBase
                 // TrimStart strips only the leading comma left by a leading empty entry. For
                 // example, ["", "ZoneBunker"] joins to ",ZoneBunker" and is stored as
                 // "ZoneBunker". Empty entries in the middle or at the end are kept.
-                var values = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.ExUsec.BossZone.Shoreline = values;
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.ExUsec.BossZone.Shoreline = zones;
                 // Compares the joined string, not the set of zones, so the same zones in a
                 // different order count as a change.
-                Utils.UpdateView(values, ModConfig.OriginalConfig.BossConfig.ExUsec.BossZone.Shoreline,
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.ExUsec.BossZone.Shoreline,
                     nameof(_Rogue_Shoreline_SpawnZones));
             }
             else
@@ -309,9 +309,9 @@ public partial class Rogue : ComponentBase
             {
                 // A leading empty entry from an empty starting config is dropped here. For
                 // example, ["", "ZoneCinema"] is stored as "ZoneCinema".
-                var values = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.ExUsec.BossZone.TarkovStreets = values;
-                Utils.UpdateView(values, ModConfig.OriginalConfig.BossConfig.ExUsec.BossZone.TarkovStreets,
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.ExUsec.BossZone.TarkovStreets = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.ExUsec.BossZone.TarkovStreets,
                     nameof(_Rogue_Streets_SpawnZones));
             }
             else
@@ -402,9 +402,9 @@ public partial class Rogue : ComponentBase
         {
             if (value.Any())
             {
-                var values = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.ExUsec.BossZone.Woods = values;
-                Utils.UpdateView(values, ModConfig.OriginalConfig.BossConfig.ExUsec.BossZone.Woods,
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.ExUsec.BossZone.Woods = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.ExUsec.BossZone.Woods,
                     nameof(_Rogue_Woods_SpawnZones));
             }
             else
@@ -493,9 +493,9 @@ public partial class Rogue : ComponentBase
         {
             if (value.Any())
             {
-                var values = string.Join(',', value).TrimStart(',');
-                ModConfig.Config.BossConfig.ExUsec.BossZone.Labyrinth = values;
-                Utils.UpdateView(values, ModConfig.OriginalConfig.BossConfig.ExUsec.BossZone.Labyrinth,
+                var zones = string.Join(',', value).TrimStart(',');
+                ModConfig.Config.BossConfig.ExUsec.BossZone.Labyrinth = zones;
+                Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.ExUsec.BossZone.Labyrinth,
                     nameof(_Rogue_Labyrinth_SpawnZones));
             }
             else

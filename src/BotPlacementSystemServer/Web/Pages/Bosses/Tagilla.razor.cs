@@ -116,13 +116,13 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 				// "ZoneA" ] joins to ",ZoneA" and is stored as "ZoneA". Only leading commas are
 				// removed, so an empty entry in the middle or at the end stays as ",," or a
 				// trailing ",".
-				var @new = String.Join(',', value).TrimStart(',');
+				var zones = String.Join(',', value).TrimStart(',');
 
 				// The zone setters write the config before calling UpdateView. The scalar setters
 				// call UpdateView first and write afterwards. Keep that in mind when changing
 				// either pattern.
-				ModConfig.Config.BossConfig.BossTagilla.BossZone.Customs = @new;
-				Utils.UpdateView(@new, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Customs, nameof(_tagilla_Customs_SpawnZones));
+				ModConfig.Config.BossConfig.BossTagilla.BossZone.Customs = zones;
+				Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Customs, nameof(_tagilla_Customs_SpawnZones));
 			}
 		}
 
@@ -173,10 +173,10 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 
 				// Only leading commas are trimmed. A selection such as [ "", "BotZone" ] is stored
 				// as "BotZone".
-				var @new = String.Join(',', value).TrimStart(',');
+				var zones = String.Join(',', value).TrimStart(',');
 
-				ModConfig.Config.BossConfig.BossTagilla.BossZone.Factory4Day = @new;
-				Utils.UpdateView(@new, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Factory4Day, nameof(_tagilla_FactoryDay_SpawnZones));
+				ModConfig.Config.BossConfig.BossTagilla.BossZone.Factory4Day = zones;
+				Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Factory4Day, nameof(_tagilla_FactoryDay_SpawnZones));
 			}
 		}
 
@@ -218,10 +218,10 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 					return;
 				}
 
-				var @new = String.Join(',', value).TrimStart(',');
+				var zones = String.Join(',', value).TrimStart(',');
 
-				ModConfig.Config.BossConfig.BossTagilla.BossZone.Factory4Night = @new;
-				Utils.UpdateView(@new, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Factory4Night, nameof(_tagilla_FactoryNight_SpawnZones));
+				ModConfig.Config.BossConfig.BossTagilla.BossZone.Factory4Night = zones;
+				Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Factory4Night, nameof(_tagilla_FactoryNight_SpawnZones));
 			}
 		}
 
@@ -258,10 +258,10 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 					return;
 				}
 
-				var @new = String.Join(',', value).TrimStart(',');
+				var zones = String.Join(',', value).TrimStart(',');
 
-				ModConfig.Config.BossConfig.BossTagilla.BossZone.Interchange = @new;
-				Utils.UpdateView(@new, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Interchange, nameof(_tagilla_Interchange_SpawnZones));
+				ModConfig.Config.BossConfig.BossTagilla.BossZone.Interchange = zones;
+				Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Interchange, nameof(_tagilla_Interchange_SpawnZones));
 			}
 		}
 
@@ -297,10 +297,10 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 					return;
 				}
 
-				var @new = String.Join(',', value).TrimStart(',');
+				var zones = String.Join(',', value).TrimStart(',');
 
-				ModConfig.Config.BossConfig.BossTagilla.BossZone.Laboratory = @new;
-				Utils.UpdateView(@new, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Laboratory, nameof(_tagilla_Labs_SpawnZones));
+				ModConfig.Config.BossConfig.BossTagilla.BossZone.Laboratory = zones;
+				Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Laboratory, nameof(_tagilla_Labs_SpawnZones));
 			}
 		}
 
@@ -336,10 +336,10 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 					return;
 				}
 
-				var @new = String.Join(',', value).TrimStart(',');
+				var zones = String.Join(',', value).TrimStart(',');
 
-				ModConfig.Config.BossConfig.BossTagilla.BossZone.Lighthouse = @new;
-				Utils.UpdateView(@new, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Lighthouse, nameof(_tagilla_Lighthouse_SpawnZones));
+				ModConfig.Config.BossConfig.BossTagilla.BossZone.Lighthouse = zones;
+				Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Lighthouse, nameof(_tagilla_Lighthouse_SpawnZones));
 			}
 		}
 
@@ -375,10 +375,10 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 					return;
 				}
 
-				var @new = String.Join(',', value).TrimStart(',');
+				var zones = String.Join(',', value).TrimStart(',');
 
-				ModConfig.Config.BossConfig.BossTagilla.BossZone.Reserve = @new;
-				Utils.UpdateView(@new, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Reserve, nameof(_tagilla_Reserve_SpawnZones));
+				ModConfig.Config.BossConfig.BossTagilla.BossZone.Reserve = zones;
+				Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.Reserve, nameof(_tagilla_Reserve_SpawnZones));
 			}
 		}
 
@@ -414,10 +414,10 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 					return;
 				}
 
-				var @new = String.Join(',', value).TrimStart(',');
+				var zones = String.Join(',', value).TrimStart(',');
 
-				ModConfig.Config.BossConfig.BossTagilla.BossZone.GroundZero = @new;
-				Utils.UpdateView(@new, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.GroundZero, nameof(_tagilla_GroundZero_SpawnZones));
+				ModConfig.Config.BossConfig.BossTagilla.BossZone.GroundZero = zones;
+				Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.GroundZero, nameof(_tagilla_GroundZero_SpawnZones));
 			}
 		}
 
@@ -453,10 +453,10 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 					return;
 				}
 
-				var @new = String.Join(',', value).TrimStart(',');
+				var zones = String.Join(',', value).TrimStart(',');
 
-				ModConfig.Config.BossConfig.BossTagilla.BossZone.GroundZeroHigh = @new;
-				Utils.UpdateView(@new, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.GroundZeroHigh, nameof(_tagilla_GroundZeroHigh_SpawnZones));
+				ModConfig.Config.BossConfig.BossTagilla.BossZone.GroundZeroHigh = zones;
+				Utils.UpdateView(zones, ModConfig.OriginalConfig.BossConfig.BossTagilla.BossZone.GroundZeroHigh, nameof(_tagilla_GroundZeroHigh_SpawnZones));
 			}
 		}
 
