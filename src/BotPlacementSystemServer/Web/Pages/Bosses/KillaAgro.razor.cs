@@ -14,7 +14,7 @@ public partial class KillaAgro : ComponentBase
     /// </summary>
     [CascadingParameter] public MainLayout Layout { get; set; } = null!;
 
-    private const string TooltipBossKillaAgroSpawnZones = "Turns the spawn override for this boss on or off. While it is off, the settings below cannot be changed. Default is Enabled.";
+    private const string TooltipBossKillaAgroEnabled = "Turns the spawn override for this boss on or off. While it is off, the settings below cannot be changed. Default is Enabled.";
     private const string TooltipBossKillaAgroTime = "The time in seconds at which this boss spawns. Default is -1.";
     private const string TooltipBossKillaAgroSpawnChance = "Each map below has its own spawn chance and its own spawn zones.";
     private const string TooltipBossKillaAgroSpawnChanceCustoms = "The chance (0 - 100%) for this boss to spawn on Customs. Default is 0.";
