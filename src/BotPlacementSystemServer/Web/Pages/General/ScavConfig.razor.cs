@@ -430,10 +430,7 @@ public partial class ScavConfig
         _scav_WaveScavsEnabled = true;
     }
 
-    /// <summary>
-    /// This property writes Waves.EnableCustomTimers, a field whose name carries no Factory part.
-    /// </summary>
-    private bool _scav_WaveScavsCustomFactoryTimersEnabled
+    private bool _scav_WaveScavsCustomTimersEnabled
     {
         get
         {
@@ -441,19 +438,19 @@ public partial class ScavConfig
         }
         set
         {
-            Utils.UpdateView(value, ModConfig.OriginalConfig.ScavConfig.Waves.EnableCustomTimers, nameof(_scav_WaveScavsCustomFactoryTimersEnabled));
+            Utils.UpdateView(value, ModConfig.OriginalConfig.ScavConfig.Waves.EnableCustomTimers, nameof(_scav_WaveScavsCustomTimersEnabled));
             ModConfig.Config.ScavConfig.Waves.EnableCustomTimers = value;
         }
     }
 
-    private void undo_Scav_Wave_CustomFactoryTimersEnabled()
+    private void undo_Scav_Wave_CustomTimersEnabled()
     {
-        _scav_WaveScavsCustomFactoryTimersEnabled = ModConfig.OriginalConfig.ScavConfig.Waves.EnableCustomTimers;
+        _scav_WaveScavsCustomTimersEnabled = ModConfig.OriginalConfig.ScavConfig.Waves.EnableCustomTimers;
     }
 
-    private void default_Scav_Wave_CustomFactoryTimersEnabled()
+    private void default_Scav_Wave_CustomTimersEnabled()
     {
-        _scav_WaveScavsCustomFactoryTimersEnabled = true;
+        _scav_WaveScavsCustomTimersEnabled = true;
     }
 
     private bool _scav_AllowedOnLaboratory
@@ -711,10 +708,9 @@ public partial class ScavConfig
     }
 
     /// <summary>
-    /// This property reads and writes Waves.NonWaveSpawnBotsLimitPerPlayer, even though its own
-    /// name says WaveSpawnLimit. Its default is 20.
+    /// This property reads and writes Waves.NonWaveSpawnBotsLimitPerPlayer. Its default is 20.
     /// </summary>
-    private int _scav_Wave_WaveSpawnLimit
+    private int _scav_Wave_NonWaveSpawnLimit
     {
         get
         {
@@ -722,19 +718,19 @@ public partial class ScavConfig
         }
         set
         {
-            Utils.UpdateView(value, ModConfig.OriginalConfig.ScavConfig.Waves.NonWaveSpawnBotsLimitPerPlayer, nameof(_scav_Wave_WaveSpawnLimit));
+            Utils.UpdateView(value, ModConfig.OriginalConfig.ScavConfig.Waves.NonWaveSpawnBotsLimitPerPlayer, nameof(_scav_Wave_NonWaveSpawnLimit));
             ModConfig.Config.ScavConfig.Waves.NonWaveSpawnBotsLimitPerPlayer = value;
         }
     }
 
-    private void undo_Scav_Wave_WaveSpawnLimit()
+    private void undo_Scav_Wave_NonWaveSpawnLimit()
     {
-        _scav_Wave_WaveSpawnLimit = ModConfig.OriginalConfig.ScavConfig.Waves.NonWaveSpawnBotsLimitPerPlayer;
+        _scav_Wave_NonWaveSpawnLimit = ModConfig.OriginalConfig.ScavConfig.Waves.NonWaveSpawnBotsLimitPerPlayer;
     }
 
-    private void default_Scav_Wave_WaveSpawnLimit()
+    private void default_Scav_Wave_NonWaveSpawnLimit()
     {
-        _scav_Wave_WaveSpawnLimit = 20;
+        _scav_Wave_NonWaveSpawnLimit = 20;
     }
     #endregion
 }
