@@ -49,8 +49,7 @@ public partial class Raider : ComponentBase
     {
         get
         {
-            var returnArray = ModConfig.Config.BossConfig.PmcBot.BossZone.Shoreline.Split(',');
-            return [.. returnArray];
+            return [.. ModConfig.Config.BossConfig.PmcBot.BossZone.Shoreline.Split(',')];
 
         }
         set
@@ -189,8 +188,7 @@ public partial class Raider : ComponentBase
     {
         get
         {
-            var returnArray = ModConfig.Config.BossConfig.PmcBot.BossZone.TarkovStreets.Split(',');
-            return [.. returnArray];
+            return [.. ModConfig.Config.BossConfig.PmcBot.BossZone.TarkovStreets.Split(',')];
 
         }
         set
@@ -270,8 +268,7 @@ public partial class Raider : ComponentBase
     {
         get
         {
-            var returnArray = ModConfig.Config.BossConfig.PmcBot.BossZone.Woods.Split(',');
-            return [.. returnArray];
+            return [.. ModConfig.Config.BossConfig.PmcBot.BossZone.Woods.Split(',')];
 
         }
         set
@@ -346,8 +343,7 @@ public partial class Raider : ComponentBase
         {
             // An empty stored value gives one blank item here, which matches the single blank
             // option listed above.
-            var returnArray = ModConfig.Config.BossConfig.PmcBot.BossZone.Labyrinth.Split(',');
-            return [.. returnArray];
+            return [.. ModConfig.Config.BossConfig.PmcBot.BossZone.Labyrinth.Split(',')];
 
         }
         set

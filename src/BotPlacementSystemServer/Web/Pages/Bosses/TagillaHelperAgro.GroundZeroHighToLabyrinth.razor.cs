@@ -173,9 +173,9 @@ public partial class TagillaHelperAgro : ComponentBase
     private void undo_TagillaHelperAgro_GroundZeroHigh_SpawnChance() => _tagillaHelperAgro_GroundZeroHigh_SpawnChance = ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.GroundZeroHigh;
 
     /// <summary>
-    /// Reset sets the chance to 0; the literal 00 is the same value.
+    /// Reset sets the chance to 0.
     /// </summary>
-    private void default_TagillaHelperAgro_GroundZeroHigh_SpawnChance() => _tagillaHelperAgro_GroundZeroHigh_SpawnChance = 00;
+    private void default_TagillaHelperAgro_GroundZeroHigh_SpawnChance() => _tagillaHelperAgro_GroundZeroHigh_SpawnChance = 0;
 
     /// <summary>
     /// Exposes the stored comma-separated zone string as a list for the multi-select and writes the
@@ -243,7 +243,7 @@ public partial class TagillaHelperAgro : ComponentBase
 
     private void undo_TagillaHelperAgro_Shoreline_SpawnChance() => _tagillaHelperAgro_Shoreline_SpawnChance = ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Shoreline;
 
-    private void default_TagillaHelperAgro_Shoreline_SpawnChance() => _tagillaHelperAgro_Shoreline_SpawnChance = 00;
+    private void default_TagillaHelperAgro_Shoreline_SpawnChance() => _tagillaHelperAgro_Shoreline_SpawnChance = 0;
 
     private List<string> _tagillaHelperAgro_Shoreline_SpawnZones
     {
@@ -289,7 +289,7 @@ public partial class TagillaHelperAgro : ComponentBase
 
     private void undo_TagillaHelperAgro_Streets_SpawnChance() => _tagillaHelperAgro_Streets_SpawnChance = ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.TarkovStreets;
 
-    private void default_TagillaHelperAgro_Streets_SpawnChance() => _tagillaHelperAgro_Streets_SpawnChance = 00;
+    private void default_TagillaHelperAgro_Streets_SpawnChance() => _tagillaHelperAgro_Streets_SpawnChance = 0;
 
     private List<string> _tagillaHelperAgro_Streets_SpawnZones
     {
@@ -328,7 +328,7 @@ public partial class TagillaHelperAgro : ComponentBase
 
     private void undo_TagillaHelperAgro_Woods_SpawnChance() => _tagillaHelperAgro_Woods_SpawnChance = ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Woods;
 
-    private void default_TagillaHelperAgro_Woods_SpawnChance() => _tagillaHelperAgro_Woods_SpawnChance = 00;
+    private void default_TagillaHelperAgro_Woods_SpawnChance() => _tagillaHelperAgro_Woods_SpawnChance = 0;
 
     private List<string> _tagillaHelperAgro_Woods_SpawnZones
     {

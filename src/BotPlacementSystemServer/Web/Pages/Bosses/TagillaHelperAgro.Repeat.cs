@@ -21,7 +21,7 @@ public partial class TagillaHelperAgro : ComponentBase
         {
             // UpdateView receives the new value, the original value and the property's own name as
             // a key. Renaming a property therefore changes the key that UpdateView sees.
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.Enable, $"{nameof(_tagillaHelperAgro_Enabled)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.Enable, nameof(_tagillaHelperAgro_Enabled));
             ModConfig.Config.BossConfig.TagillaHelperAgro.Enable = value;
         }
     }
@@ -40,7 +40,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.DisableFollowers;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.DisableFollowers, $"{nameof(_tagillaHelperAgro_DisableFollowers)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.DisableFollowers, nameof(_tagillaHelperAgro_DisableFollowers));
             ModConfig.Config.BossConfig.TagillaHelperAgro.DisableFollowers = value;
         }
     }
@@ -52,7 +52,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.AddExtraSpawns;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.AddExtraSpawns, $"{nameof(_TagillaHelperAgro_AddExtraSpawns)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.AddExtraSpawns, nameof(_TagillaHelperAgro_AddExtraSpawns));
             ModConfig.Config.BossConfig.TagillaHelperAgro.AddExtraSpawns = value;
         }
     }
@@ -64,7 +64,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.DisableVanillaSpawns;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.DisableVanillaSpawns, $"{nameof(_TagillaHelperAgro_DisableVanillaSpawns)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.DisableVanillaSpawns, nameof(_TagillaHelperAgro_DisableVanillaSpawns));
             ModConfig.Config.BossConfig.TagillaHelperAgro.DisableVanillaSpawns = value;
         }
     }
@@ -78,7 +78,7 @@ public partial class TagillaHelperAgro : ComponentBase
         {
             // Both sides are converted to double so UpdateView compares values of the same type. A
             // stored 90 and an original 90 both arrive as 90.0.
-            UpdateView(Convert.ToDouble(value), Convert.ToDouble(ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.Time), $"{nameof(_tagillaHelperAgro_Time)}");
+            UpdateView(Convert.ToDouble(value), Convert.ToDouble(ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.Time), nameof(_tagillaHelperAgro_Time));
             ModConfig.Config.BossConfig.TagillaHelperAgro.Time = value;
         }
     }
@@ -93,7 +93,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Customs;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Customs, $"{nameof(_tagillaHelperAgro_Customs_SpawnChance)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Customs, nameof(_tagillaHelperAgro_Customs_SpawnChance));
             ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Customs = value;
         }
     }
@@ -119,7 +119,7 @@ public partial class TagillaHelperAgro : ComponentBase
             // default_TagillaHelperAgro_Customs_SpawnZones reaches this branch with [].
             if (!value.Any()){
                 ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Customs = "";
-                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Customs, $"{nameof(_tagillaHelperAgro_Customs_SpawnZones)}");                    
+                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Customs, nameof(_tagillaHelperAgro_Customs_SpawnZones));                    
                 return;
             }
             // The getter can hand the selector a leading empty entry, and joining it gives a
@@ -127,7 +127,7 @@ public partial class TagillaHelperAgro : ComponentBase
             // "A". Only leading commas are removed, so ["A", ""] stays "A,".
             var newValue = string.Join(',', value).TrimStart(',');
             ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Customs = newValue;
-            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Customs, $"{nameof(_tagillaHelperAgro_Customs_SpawnZones)}");
+            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Customs, nameof(_tagillaHelperAgro_Customs_SpawnZones));
         }
     }
     /// <summary>
@@ -152,7 +152,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Factory4Day;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Factory4Day, $"{nameof(_tagillaHelperAgro_FactoryDay_SpawnChance)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Factory4Day, nameof(_tagillaHelperAgro_FactoryDay_SpawnChance));
             ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Factory4Day = value;
         }
     }
@@ -172,12 +172,12 @@ public partial class TagillaHelperAgro : ComponentBase
             if (!value.Any())
             {
                 ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Factory4Day = string.Empty;
-                UpdateView(string.Empty, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Factory4Day, $"{nameof(_tagillaHelperAgro_FactoryDay_SpawnZones)}");                    
+                UpdateView(string.Empty, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Factory4Day, nameof(_tagillaHelperAgro_FactoryDay_SpawnZones));                    
                 return;
             }
             var newValue = string.Join(',', value).TrimStart(',');
             ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Factory4Day = newValue;
-            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Factory4Day, $"{nameof(_tagillaHelperAgro_FactoryDay_SpawnZones)}");
+            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Factory4Day, nameof(_tagillaHelperAgro_FactoryDay_SpawnZones));
         }
     }
     private void On_TagillaHelperAgro_FactoryDay_SpawnZonesChanged(IEnumerable<string> selected)=> _tagillaHelperAgro_FactoryDay_SpawnZones =  selected.ToList();
@@ -196,7 +196,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Factory4Night;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Factory4Night, $"{nameof(_tagillaHelperAgro_FactoryNight_SpawnChance)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Factory4Night, nameof(_tagillaHelperAgro_FactoryNight_SpawnChance));
             ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Factory4Night = value;
         }
     }
@@ -214,12 +214,12 @@ public partial class TagillaHelperAgro : ComponentBase
             if (!value.Any())
             {
                 ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Factory4Night = string.Empty;
-                UpdateView(string.Empty, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Factory4Night, $"{nameof(_tagillaHelperAgro_FactoryNight_SpawnZones)}");                    
+                UpdateView(string.Empty, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Factory4Night, nameof(_tagillaHelperAgro_FactoryNight_SpawnZones));                    
                 return;
             }
             var newValue = string.Join(',', value).TrimStart(',');
             ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Factory4Night = newValue;
-            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Factory4Night, $"{nameof(_tagillaHelperAgro_FactoryNight_SpawnZones)}");
+            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Factory4Night, nameof(_tagillaHelperAgro_FactoryNight_SpawnZones));
         }
     }
     private void On_TagillaHelperAgro_FactoryNight_SpawnZonesChanged(IEnumerable<string> selected)=> _tagillaHelperAgro_FactoryNight_SpawnZones =  selected.ToList();
@@ -238,7 +238,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Interchange;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Interchange, $"{nameof(_tagillaHelperAgro_Interchange_SpawnChance)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Interchange, nameof(_tagillaHelperAgro_Interchange_SpawnChance));
             ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Interchange = value;
         }
     }
@@ -255,12 +255,12 @@ public partial class TagillaHelperAgro : ComponentBase
         {
             if (!value.Any()){
                 ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Interchange = "";
-                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Interchange, $"{nameof(_tagillaHelperAgro_Interchange_SpawnZones)}");                    
+                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Interchange, nameof(_tagillaHelperAgro_Interchange_SpawnZones));                    
                 return;
             }
             var newValue = string.Join(',', value).TrimStart(',');
             ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Interchange = newValue;
-            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Interchange, $"{nameof(_tagillaHelperAgro_Interchange_SpawnZones)}");
+            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Interchange, nameof(_tagillaHelperAgro_Interchange_SpawnZones));
         }
     }
     private void On_TagillaHelperAgro_Interchange_SpawnZonesChanged(IEnumerable<string> selected)=> _tagillaHelperAgro_Interchange_SpawnZones =  selected.ToList();
@@ -280,7 +280,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Laboratory;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Laboratory, $"{nameof(_tagillaHelperAgro_Labs_SpawnChance)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Laboratory, nameof(_tagillaHelperAgro_Labs_SpawnChance));
             ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Laboratory = value;
         }
     }
@@ -297,12 +297,12 @@ public partial class TagillaHelperAgro : ComponentBase
         {
             if (!value.Any()){
                 ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Laboratory = "";
-                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Laboratory, $"{nameof(_tagillaHelperAgro_Labs_SpawnZones)}");                    
+                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Laboratory, nameof(_tagillaHelperAgro_Labs_SpawnZones));                    
                 return;
             }
             var newValue = string.Join(',', value).TrimStart(',');
             ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Laboratory = newValue;
-            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Laboratory, $"{nameof(_tagillaHelperAgro_Labs_SpawnZones)}");
+            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Laboratory, nameof(_tagillaHelperAgro_Labs_SpawnZones));
         }
     }
     private void On_TagillaHelperAgro_Labs_SpawnZonesChanged(IEnumerable<string> selected)=> _tagillaHelperAgro_Labs_SpawnZones =  selected.ToList();
@@ -319,7 +319,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Lighthouse;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Lighthouse, $"{nameof(_tagillaHelperAgro_Lighthouse_SpawnChance)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Lighthouse, nameof(_tagillaHelperAgro_Lighthouse_SpawnChance));
             ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Lighthouse = value;
         }
     }
@@ -336,12 +336,12 @@ public partial class TagillaHelperAgro : ComponentBase
         {
             if (!value.Any()){
                 ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Lighthouse = "";
-                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Lighthouse, $"{nameof(_tagillaHelperAgro_Lighthouse_SpawnZones)}");                    
+                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Lighthouse, nameof(_tagillaHelperAgro_Lighthouse_SpawnZones));                    
                 return;
             }
             var newValue = string.Join(',', value).TrimStart(',');
             ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Lighthouse = newValue;
-            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Lighthouse, $"{nameof(_tagillaHelperAgro_Lighthouse_SpawnZones)}");
+            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Lighthouse, nameof(_tagillaHelperAgro_Lighthouse_SpawnZones));
         }
     }
     private void On_TagillaHelperAgro_Lighthouse_SpawnZonesChanged(IEnumerable<string> selected)=> _tagillaHelperAgro_Lighthouse_SpawnZones =  selected.ToList();
@@ -358,7 +358,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Reserve;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Reserve, $"{nameof(_tagillaHelperAgro_Reserve_SpawnChance)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.Reserve, nameof(_tagillaHelperAgro_Reserve_SpawnChance));
             ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.Reserve = value;
         }
     }
@@ -375,12 +375,12 @@ public partial class TagillaHelperAgro : ComponentBase
         {
             if (!value.Any()){
                 ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Reserve = "";
-                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Reserve, $"{nameof(_tagillaHelperAgro_Reserve_SpawnZones)}");                    
+                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Reserve, nameof(_tagillaHelperAgro_Reserve_SpawnZones));                    
                 return;
             }
             var newValue = string.Join(',', value).TrimStart(',');
             ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.Reserve = newValue;
-            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Reserve, $"{nameof(_tagillaHelperAgro_Reserve_SpawnZones)}");
+            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.Reserve, nameof(_tagillaHelperAgro_Reserve_SpawnZones));
         }
     }
     private void On_TagillaHelperAgro_Reserve_SpawnZonesChanged(IEnumerable<string> selected)=> _tagillaHelperAgro_Reserve_SpawnZones =  selected.ToList();
@@ -397,7 +397,7 @@ public partial class TagillaHelperAgro : ComponentBase
         get => ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.GroundZero;
         set
         {
-            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.GroundZero, $"{nameof(_tagillaHelperAgro_GroundZero_SpawnChance)}");
+            UpdateView(value, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.SpawnChance.GroundZero, nameof(_tagillaHelperAgro_GroundZero_SpawnChance));
             ModConfig.Config.BossConfig.TagillaHelperAgro.SpawnChance.GroundZero = value;
         }
     }
@@ -414,12 +414,12 @@ public partial class TagillaHelperAgro : ComponentBase
         {
             if (!value.Any()){
                 ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.GroundZero = "";
-                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.GroundZero, $"{nameof(_tagillaHelperAgro_GroundZero_SpawnZones)}");                    
+                UpdateView("", ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.GroundZero, nameof(_tagillaHelperAgro_GroundZero_SpawnZones));                    
                 return;
             }
             var newValue = string.Join(',', value).TrimStart(',');
             ModConfig.Config.BossConfig.TagillaHelperAgro.BossZone.GroundZero = newValue;
-            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.GroundZero, $"{nameof(_tagillaHelperAgro_GroundZero_SpawnZones)}");
+            UpdateView(newValue, ModConfig.OriginalConfig.BossConfig.TagillaHelperAgro.BossZone.GroundZero, nameof(_tagillaHelperAgro_GroundZero_SpawnZones));
         }
     }
     private void On_TagillaHelperAgro_GroundZero_SpawnZonesChanged(IEnumerable<string> selected)=> _tagillaHelperAgro_GroundZero_SpawnZones =  selected.ToList();
