@@ -20,17 +20,17 @@ public class NavMenu : ComponentBase
 	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 	{
 		__builder.OpenComponent<global::MudBlazor.MudNavMenu>(0);
-		__builder.AddComponentParameter(1, "Rounded", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<bool>(true));
-		__builder.AddComponentParameter(2, "Margin", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Margin>(global::MudBlazor.Margin.Dense));
-		__builder.AddComponentParameter(3, "Class", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("pa-2"));
+		__builder.AddComponentParameter(1, "Rounded", true);
+		__builder.AddComponentParameter(2, "Margin", global::MudBlazor.Margin.Dense);
+		__builder.AddComponentParameter(3, "Class", "pa-2");
 		__builder.AddAttribute(4, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2)
 		{
 			__builder2.OpenComponent<global::MudBlazor.MudNavLink>(5);
-			__builder2.AddComponentParameter(6, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem"));
+			__builder2.AddComponentParameter(6, "Href", "/botplacementsystem");
 			// NavLinkMatch.All highlights a link only when the whole current path matches. With
 			// Prefix instead, "/botplacementsystem" would also light up on every settings page
 			// below it, such as "/botplacementsystem/pmcconfig".
-			__builder2.AddComponentParameter(7, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+			__builder2.AddComponentParameter(7, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 			__builder2.AddAttribute(8, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
 			{
 				__builder3.AddContent(9, "Main");
@@ -41,8 +41,8 @@ public class NavMenu : ComponentBase
 			// unique.
 			__builder2.AddMarkupContent(10, "\r\n    ");
 			__builder2.OpenComponent<global::MudBlazor.MudNavLink>(11);
-			__builder2.AddComponentParameter(12, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/pmcconfig"));
-			__builder2.AddComponentParameter(13, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+			__builder2.AddComponentParameter(12, "Href", "/botplacementsystem/pmcconfig");
+			__builder2.AddComponentParameter(13, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 			__builder2.AddAttribute(14, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
 			{
 				__builder3.AddContent(15, "PMC Settings");
@@ -50,8 +50,8 @@ public class NavMenu : ComponentBase
 			__builder2.CloseComponent();
 			__builder2.AddMarkupContent(16, "\r\n    ");
 			__builder2.OpenComponent<global::MudBlazor.MudNavLink>(17);
-			__builder2.AddComponentParameter(18, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/scavconfig"));
-			__builder2.AddComponentParameter(19, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+			__builder2.AddComponentParameter(18, "Href", "/botplacementsystem/scavconfig");
+			__builder2.AddComponentParameter(19, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 			__builder2.AddAttribute(20, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
 			{
 				__builder3.AddContent(21, "Scav Settings");
@@ -61,18 +61,18 @@ public class NavMenu : ComponentBase
 			// Every boss link sits inside this one group, so the group's title is the only place
 			// the boss section is named in the menu.
 			__builder2.OpenComponent<global::MudBlazor.MudNavGroup>(23);
-			__builder2.AddComponentParameter(24, "Title", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("Boss Config"));
+			__builder2.AddComponentParameter(24, "Title", "Boss Config");
 			// Expanded starts the group open, so the boss links are visible on first render
 			// without a click.
-			__builder2.AddComponentParameter(25, "Expanded", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<bool>(true));
+			__builder2.AddComponentParameter(25, "Expanded", true);
 			__builder2.AddAttribute(26, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
 			{
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(27);
 				// This route is a prefix of every link below it. Because Match is All, this entry
 				// is not highlighted while a specific boss page such as
 				// "/botplacementsystem/bossconfig/goons" is open.
-				__builder3.AddComponentParameter(28, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig"));
-				__builder3.AddComponentParameter(29, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(28, "Href", "/botplacementsystem/bossconfig");
+				__builder3.AddComponentParameter(29, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(30, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(31, "General Boss Settings");
@@ -83,8 +83,8 @@ public class NavMenu : ComponentBase
 				// Each Href must equal the route of its target page. Blazor route matching ignores
 				// case, but the path is kept as written here so links and pages stay easy to
 				// compare.
-				__builder3.AddComponentParameter(34, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/goons"));
-				__builder3.AddComponentParameter(35, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(34, "Href", "/botplacementsystem/bossconfig/goons");
+				__builder3.AddComponentParameter(35, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(36, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(37, "Goons");
@@ -92,8 +92,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(38, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(39);
-				__builder3.AddComponentParameter(40, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/reshala"));
-				__builder3.AddComponentParameter(41, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(40, "Href", "/botplacementsystem/bossconfig/reshala");
+				__builder3.AddComponentParameter(41, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(42, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(43, "Reshala");
@@ -101,8 +101,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(44, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(45);
-				__builder3.AddComponentParameter(46, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/tagilla"));
-				__builder3.AddComponentParameter(47, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(46, "Href", "/botplacementsystem/bossconfig/tagilla");
+				__builder3.AddComponentParameter(47, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(48, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(49, "Tagilla");
@@ -110,8 +110,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(50, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(51);
-				__builder3.AddComponentParameter(52, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/killa"));
-				__builder3.AddComponentParameter(53, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(52, "Href", "/botplacementsystem/bossconfig/killa");
+				__builder3.AddComponentParameter(53, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(54, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(55, "Killa");
@@ -119,8 +119,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(56, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(57);
-				__builder3.AddComponentParameter(58, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/zryachiy"));
-				__builder3.AddComponentParameter(59, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(58, "Href", "/botplacementsystem/bossconfig/zryachiy");
+				__builder3.AddComponentParameter(59, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(60, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(61, "Zryachiy");
@@ -128,8 +128,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(62, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(63);
-				__builder3.AddComponentParameter(64, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/glukhar"));
-				__builder3.AddComponentParameter(65, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(64, "Href", "/botplacementsystem/bossconfig/glukhar");
+				__builder3.AddComponentParameter(65, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(66, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(67, "Glukhar");
@@ -137,8 +137,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(68, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(69);
-				__builder3.AddComponentParameter(70, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/sanitar"));
-				__builder3.AddComponentParameter(71, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(70, "Href", "/botplacementsystem/bossconfig/sanitar");
+				__builder3.AddComponentParameter(71, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(72, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(73, "Sanitar");
@@ -146,8 +146,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(74, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(75);
-				__builder3.AddComponentParameter(76, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/kolontay"));
-				__builder3.AddComponentParameter(77, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(76, "Href", "/botplacementsystem/bossconfig/kolontay");
+				__builder3.AddComponentParameter(77, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(78, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(79, "Kolontay");
@@ -155,8 +155,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(80, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(81);
-				__builder3.AddComponentParameter(82, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/kaban"));
-				__builder3.AddComponentParameter(83, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(82, "Href", "/botplacementsystem/bossconfig/kaban");
+				__builder3.AddComponentParameter(83, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(84, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(85, "Kaban");
@@ -164,8 +164,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(86, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(87);
-				__builder3.AddComponentParameter(88, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/shturman"));
-				__builder3.AddComponentParameter(89, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(88, "Href", "/botplacementsystem/bossconfig/shturman");
+				__builder3.AddComponentParameter(89, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(90, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(91, "Shturman");
@@ -173,8 +173,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(92, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(93);
-				__builder3.AddComponentParameter(94, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/tagillaagro"));
-				__builder3.AddComponentParameter(95, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(94, "Href", "/botplacementsystem/bossconfig/tagillaagro");
+				__builder3.AddComponentParameter(95, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(96, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					// The label and the route segment are independent. The label text can change
@@ -184,8 +184,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(98, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(99);
-				__builder3.AddComponentParameter(100, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/killaagro"));
-				__builder3.AddComponentParameter(101, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(100, "Href", "/botplacementsystem/bossconfig/killaagro");
+				__builder3.AddComponentParameter(101, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(102, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(103, "KillaAgro (Labyrinth)");
@@ -193,8 +193,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(104, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(105);
-				__builder3.AddComponentParameter(106, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/tagillahelperagro"));
-				__builder3.AddComponentParameter(107, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(106, "Href", "/botplacementsystem/bossconfig/tagillahelperagro");
+				__builder3.AddComponentParameter(107, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(108, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(109, "TagillaHelperAgro (Labyrinth)");
@@ -202,8 +202,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(110, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(111);
-				__builder3.AddComponentParameter(112, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/partisan"));
-				__builder3.AddComponentParameter(113, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(112, "Href", "/botplacementsystem/bossconfig/partisan");
+				__builder3.AddComponentParameter(113, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(114, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(115, "Partisan");
@@ -211,10 +211,11 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(116, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(117);
-				// This path segment is mixed-case while the other boss segments are lower-case.
+				// This segment and arenaFighterEvent below are mixed-case; the other boss segments are
+				// lower-case.
 				// Matching ignores case, but the segment here must still spell the target route.
-				__builder3.AddComponentParameter(118, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/sectantPriest"));
-				__builder3.AddComponentParameter(119, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(118, "Href", "/botplacementsystem/bossconfig/sectantPriest");
+				__builder3.AddComponentParameter(119, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(120, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					// The label "Cultists" does not repeat the route segment "sectantPriest".
@@ -226,8 +227,8 @@ public class NavMenu : ComponentBase
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(123);
 				// The label "Smugglers" does not repeat the route segment "arenaFighterEvent".
 				// Only the Href decides which page opens.
-				__builder3.AddComponentParameter(124, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/arenaFighterEvent"));
-				__builder3.AddComponentParameter(125, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(124, "Href", "/botplacementsystem/bossconfig/arenaFighterEvent");
+				__builder3.AddComponentParameter(125, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(126, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(127, "Smugglers");
@@ -235,8 +236,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(128, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(129);
-				__builder3.AddComponentParameter(130, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/raider"));
-				__builder3.AddComponentParameter(131, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(130, "Href", "/botplacementsystem/bossconfig/raider");
+				__builder3.AddComponentParameter(131, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(132, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(133, "Raiders");
@@ -244,8 +245,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(134, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(135);
-				__builder3.AddComponentParameter(136, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/rogue"));
-				__builder3.AddComponentParameter(137, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(136, "Href", "/botplacementsystem/bossconfig/rogue");
+				__builder3.AddComponentParameter(137, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(138, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(139, "Rogues");
@@ -253,8 +254,8 @@ public class NavMenu : ComponentBase
 				__builder3.CloseComponent();
 				__builder3.AddMarkupContent(140, "\r\n        ");
 				__builder3.OpenComponent<global::MudBlazor.MudNavLink>(141);
-				__builder3.AddComponentParameter(142, "Href", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string?>("/botplacementsystem/bossconfig/santa"));
-				__builder3.AddComponentParameter(143, "Match", (object)global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch>(global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All));
+				__builder3.AddComponentParameter(142, "Href", "/botplacementsystem/bossconfig/santa");
+				__builder3.AddComponentParameter(143, "Match", global::Microsoft.AspNetCore.Components.Routing.NavLinkMatch.All);
 				__builder3.AddAttribute(144, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)delegate(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4)
 				{
 					__builder4.AddContent(145, "Santa");

@@ -59,7 +59,7 @@ public class RefreshWarningDialog : ComponentBase
 			if (showCancel)
 			{
 				__builder2.OpenComponent<MudButton>(14);
-				__builder2.AddComponentParameter(15, "OnClick", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<EventCallback<MouseEventArgs>>(EventCallback.Factory.Create<MouseEventArgs>(this, Cancel)));
+				__builder2.AddComponentParameter(15, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, Cancel));
 				__builder2.AddAttribute(16, "ChildContent", (RenderFragment)delegate(RenderTreeBuilder __builder3)
 				{
 					__builder3.AddContent(17, "Cancel");
@@ -68,9 +68,9 @@ public class RefreshWarningDialog : ComponentBase
 			}
 			__builder2.OpenComponent<MudButton>(18);
 			// If Color is not passed, the button uses the enum's default value.
-			__builder2.AddComponentParameter(19, "Color", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Color>(Color));
-			__builder2.AddComponentParameter(20, "Variant", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Variant>(Variant.Filled));
-			__builder2.AddComponentParameter(21, "OnClick", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<EventCallback<MouseEventArgs>>(EventCallback.Factory.Create<MouseEventArgs>(this, Submit)));
+			__builder2.AddComponentParameter(19, "Color", Color);
+			__builder2.AddComponentParameter(20, "Variant", Variant.Filled);
+			__builder2.AddComponentParameter(21, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, Submit));
 			__builder2.AddAttribute(22, "ChildContent", (RenderFragment)delegate(RenderTreeBuilder __builder3)
 			{
 				__builder3.AddContent(23, ButtonText);
