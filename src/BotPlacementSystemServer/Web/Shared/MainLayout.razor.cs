@@ -62,7 +62,7 @@ public partial class MainLayout : LayoutComponentBase, IDisposable
             ActionDisabled = "#4b5563",
             ActionDisabledBackground = "#1e2330",
 
-            // Sidebar
+            // App bar and drawer
             AppbarBackground = "#090b10",
             DrawerBackground = "#090b10",
 

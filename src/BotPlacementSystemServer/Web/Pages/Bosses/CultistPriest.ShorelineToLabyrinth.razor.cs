@@ -11,12 +11,10 @@ public partial class CultistPriest
      * Cultist Priest (CultistPriest / SectantPriest)
      */
 
-    #region SPawnChance
+    #region SpawnChance
     #region Shoreline
     private void undo_Cultist_Shoreline_SpawnChance()
     {
-        // This writes straight to the backing field, so unlike the other maps it does not go
-        // through a setter that calls UpdateView.
         _sectantPriest_Shoreline_SpawnChance = ModConfig.OriginalConfig.BossConfig.SectantPriest.SpawnChance.Shoreline;
     }
 
@@ -241,8 +239,7 @@ public partial class CultistPriest
     #region SpawnZones
     private List<string> _sectantPriest_Labyrinth_SpawnZones
     {
-        // An empty stored value reads back as [""]. The page's Labyrinth zone list also holds only
-        // an empty entry.
+        // An empty stored value reads back as [""].
         get => ModConfig.Config.BossConfig.SectantPriest.BossZone.Labyrinth.Split(',').ToList();
         set
         {

@@ -42,7 +42,7 @@ public partial class CultistPriest : ComponentBase
     }
 
     /// <summary>
-    /// The built-in default is enabled; this must agree with the default given in the tooltip.
+    /// The built-in default is enabled.
     /// </summary>
     private void default_Cultist_Enable()
     {
@@ -75,9 +75,8 @@ public partial class CultistPriest : ComponentBase
         get => Globals.ModConfig.Config.BossConfig.SectantPriest.Time;
         set
         {
-            // Time is a long here, while the other calls pass bool, int or string, so both values
-            // are cast to double before the comparison. A long above 2^53 would lose precision in
-            // the cast, but the numeric field limits input to -1 through 60000.
+            // Both values are cast to double before the comparison. A long above 2^53 would lose
+            // precision in the cast, but the numeric field limits input to -1 through 60000.
             Utils.UpdateView((double)value, (double)Globals.ModConfig.OriginalConfig.BossConfig.SectantPriest.Time, nameof(_sectantPriest_Time));
             Globals.ModConfig.Config.BossConfig.SectantPriest.Time = value;
         }

@@ -57,8 +57,7 @@ public partial class Glukhar : ComponentBase
         get => ModConfig.Config.BossConfig.BossGluhar.Time;
         set
         {
-            // The casts make both arguments double, so they match the same UpdateView overload the
-            // other numeric fields use.
+            // Both values are passed to UpdateView as double.
             Utils.UpdateView((double)value, (double)ModConfig.OriginalConfig.BossConfig.BossGluhar.Time, nameof(_glukhar_Time));
             ModConfig.Config.BossConfig.BossGluhar.Time = value;
         }
@@ -470,9 +469,5 @@ public partial class Glukhar : ComponentBase
         }
     }
     private void undo_Glukhar_Shoreline_SpawnChance() => _glukhar_Shoreline_SpawnChance = ModConfig.OriginalConfig.BossConfig.BossGluhar.SpawnChance.Shoreline;
-    /// <summary>
-    /// Unlike the other map defaults, the Shoreline default is applied through the setter like
-    /// every other reset, so UpdateView runs for it too.
-    /// </summary>
     private void default_Glukhar_Shoreline_SpawnChance() => _glukhar_Shoreline_SpawnChance = 0;
 }

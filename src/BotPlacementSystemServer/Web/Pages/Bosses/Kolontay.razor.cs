@@ -103,7 +103,7 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 
         private void default_Kolontay_Customs_SpawnChance()
         {
-            // Default spawn chance is 0 on every map except GroundZeroHigh.
+            // Default spawn chance is 0 on every map except GroundZeroHigh and Streets.
             _kolontay_Customs_SpawnChance = 0;
         }
 
@@ -549,7 +549,7 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 
         private void default_Kolontay_GroundZeroHigh_SpawnChance()
         {
-            // GroundZeroHigh is the only map whose default spawn chance is not 0.
+            // GroundZeroHigh and Streets are the only maps whose default spawn chance is not 0.
             _kolontay_GroundZeroHigh_SpawnChance = 30;
         }
 
@@ -583,13 +583,12 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses
 
         private void default_Kolontay_GroundZeroHigh_SpawnZones()
         {
-            // GroundZeroHigh is the only map with a default zone. The one-item list is stored as
-            // "ZoneSandbox".
+            // The one-item list is stored as "ZoneSandbox".
             _kolontay_GroundZeroHigh_SpawnZones = new List<string> { "ZoneSandbox" };
         }
 
         /// <summary>
-        /// Shoreline has a spawn chance here but no spawn-zone property.
+        /// Shoreline's spawn-zone property is in Kolontay.ShorelineToLabyrinth.razor.cs.
         /// </summary>
         private int _kolontay_Shoreline_SpawnChance
         {

@@ -696,7 +696,7 @@ public partial class Raider : ComponentBase
 
     #region shoreline
     /// <summary>
-    /// Shoreline has only a spawn chance here, with no undo, default or zone members.
+    /// Shoreline's undo, default and zone members are in Raider.ShorelineToLabyrinth.razor.cs.
     /// </summary>
     private int _Raider_Shoreline_SpawnChance
     {

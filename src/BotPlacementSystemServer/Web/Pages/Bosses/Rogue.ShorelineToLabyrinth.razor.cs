@@ -15,7 +15,7 @@ public partial class Rogue : ComponentBase
     [CascadingParameter]
     public MainLayout Layout { get; set; }
 
-    #region GROUND ZERO
+    #region GROUND ZERO HIGH
 
     /// <summary>
     /// The original setting is one comma-joined string, passed as a single list element. The setter

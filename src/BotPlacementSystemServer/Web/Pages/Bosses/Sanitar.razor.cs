@@ -21,8 +21,8 @@ public partial class Sanitar : ComponentBase
         set
         {
             // Every setter hands Utils.UpdateView both the new value and the value from
-            // OriginalConfig. The live Config is written only after that call, and undo methods
-            // read OriginalConfig.
+            // OriginalConfig. Scalar setters write the live Config after that call, zone setters
+            // before it, and undo methods read OriginalConfig.
             Utils.UpdateView(value, ModConfig.OriginalConfig.BossConfig.BossSanitar.Enable); 
             ModConfig.Config.BossConfig.BossSanitar.Enable = value;
         }
@@ -127,7 +127,7 @@ public partial class Sanitar : ComponentBase
         set 
         {
             // An empty selection is stored as an empty string, so a later read gives back [""]
-            // rather than a list holding one empty zone name.
+            // rather than an empty list.
             if (!value.Any())
             {
                 ModConfig.Config.BossConfig.BossSanitar.BossZone.Customs = "";
@@ -197,8 +197,8 @@ public partial class Sanitar : ComponentBase
         {
             if (!value.Any())
             {
-                // This branch writes string.Empty where the other maps write "". Both are the same
-                // value, so the stored result matches.
+                // This branch writes string.Empty where most other maps write "". Both are the
+                // same value, so the stored result matches.
                 ModConfig.Config.BossConfig.BossSanitar.BossZone.Factory4Day = string.Empty;
                 Utils.UpdateView(string.Empty, ModConfig.OriginalConfig.BossConfig.BossSanitar.BossZone.Factory4Day);
                 return;                

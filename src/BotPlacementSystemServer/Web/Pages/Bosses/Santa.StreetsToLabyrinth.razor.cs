@@ -35,7 +35,7 @@ public partial class Santa : ComponentBase
         => _Santa_Streets_SpawnChance = ModConfig.OriginalConfig.BossConfig.Gifter.SpawnChance.TarkovStreets;
 
     /// <summary>
-    /// Zero is the default chance for each map; undo restores the value loaded at startup instead.
+    /// Zero is the default chance for each map; undo restores the last loaded or saved value instead.
     /// </summary>
     private void default_Santa_Streets_SpawnChance() => _Santa_Streets_SpawnChance = 0;
 

@@ -71,8 +71,7 @@ public partial class Shturman
         get => ModConfig.Config.BossConfig.BossKojaniy.Time;
         set
         {
-            // Both sides are cast to double, so the long time value goes through the same
-            // UpdateView form as the other numeric fields.
+            // Both values are passed to UpdateView as double.
             UpdateView((double)value, (double)ModConfig.OriginalConfig.BossConfig.BossKojaniy.Time, nameof(_shturman_Time));
             ModConfig.Config.BossConfig.BossKojaniy.Time = value;
         }

@@ -17,8 +17,8 @@ public partial class Smuggler
         get => ModConfig.Config.BossConfig.ArenaFighterEvent.Enable;
         set
         {
-            // UpdateView runs before the config is written, and every setter on this page keeps
-            // that order. Each call gets the new value, the value from the loaded original config,
+            // UpdateView runs before the config is written, as in the other scalar setters on this
+            // page. Each call gets the new value, the value from the loaded original config,
             // and the property name as its key.
             Utils.UpdateView(value, ModConfig.OriginalConfig.BossConfig.ArenaFighterEvent.Enable, nameof(_arenaFighterEvent_Enabled));
             ModConfig.Config.BossConfig.ArenaFighterEvent.Enable = value;
@@ -54,8 +54,7 @@ public partial class Smuggler
         get => ModConfig.Config.BossConfig.ArenaFighterEvent.Time;
         set
         {
-            // Both sides are widened to double so that one numeric UpdateView overload takes this
-            // long value. A long beyond 2^53 can lose precision in the conversion, so two
+            // Both sides are widened to double for UpdateView. A long beyond 2^53 can lose precision in the conversion, so two
             // different large times could compare as equal. The config still stores the exact
             // long.
             Utils.UpdateView((double)value, (double)ModConfig.OriginalConfig.BossConfig.ArenaFighterEvent.Time, nameof(_arenaFighterEvent_Time));

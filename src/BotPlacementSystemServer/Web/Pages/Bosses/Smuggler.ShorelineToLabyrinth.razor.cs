@@ -9,8 +9,8 @@ namespace BotPlacementSystemServer.Web.Pages.Bosses;
 public partial class Smuggler : Microsoft.AspNetCore.Components.ComponentBase
 {
     /// <summary>
-    /// Clears the GroundZeroHigh zone list to empty; unlike the other reset methods here, no spawn
-    /// chance is reset alongside it.
+    /// Clears the GroundZeroHigh zone list to empty; the other GroundZeroHigh members are in
+    /// Smuggler.razor.cs.
     /// </summary>
     private void default_Smugglers_GroundZeroHigh_SpawnZones()
     {

@@ -102,7 +102,7 @@ public partial class Smuggler : ComponentBase
 
     private void default_Smugglers_Customs_SpawnChance()
     {
-        // Customs defaults to 5. Every other map on this page defaults to 0.
+        // Customs and Woods default to 5. Every other map on this page defaults to 0.
         _arenaFighterEvent_Customs_SpawnChance = 5;
     }
 

@@ -150,7 +150,7 @@ public partial class TagillaHelperAgro : ComponentBase
 
     private void default_TagillaHelperAgro_Customs_SpawnChance()
     {
-        // Every per-map spawn-chance default on this page is 0.
+        // Every per-map spawn-chance default on this page is 0, except Labyrinth's 100.
         _tagillaHelperAgro_Customs_SpawnChance = 0;
     }
     

@@ -418,7 +418,7 @@ public partial class Zryachiy : ComponentBase
     #region BossZryachiy_Shoreline
 
     /// <summary>
-    /// Shoreline exposes only a spawn chance, with its own undo and default of 0.
+    /// Shoreline's undo, default and zone members are in Zryachiy.ShorelineToLabyrinth.razor.cs.
     /// </summary>
     private int _zryachiy_Shoreline_SpawnChance
     {

@@ -144,8 +144,8 @@ public class BossConfig : ComponentBase
 
     private static void RenderItem(RenderTreeBuilder builder, int sequence, int xs, RenderFragment? content)
     {
-        // The region lets every caller use sequence 0 to 2 for the item's contents regardless of
-        // the sequence it was placed at.
+        // The region lets the MudItem's frames use sequence 0 to 2 regardless of the sequence it
+        // was placed at.
         builder.OpenRegion(sequence);
         builder.OpenComponent<MudItem>(0);
         builder.AddComponentParameter(1, "xs", xs);
