@@ -9,9 +9,9 @@ using MudBlazor;
 namespace BotPlacementSystemServer.Tests;
 
 /// <summary>
-/// Santa, Smugglers and TagillaHelperAgro: pages whose class is joined from several files.
+/// Santa, Smugglers and TagillaHelperAgro: pages whose class is joined from two files.
 /// </summary>
-public class SplitPagesBTests : PageTest
+public class SantaSmugglerTagillaHelperAgroTests : PageTest
 {
     private static IRenderedComponent<TField> Field<TPage, TField>(IRenderedComponent<MainLayout> layout, Func<TField, string?> label, string text)
         where TPage : class, IComponent where TField : class, IComponent =>

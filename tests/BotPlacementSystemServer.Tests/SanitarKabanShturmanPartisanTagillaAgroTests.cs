@@ -9,7 +9,7 @@ namespace BotPlacementSystemServer.Tests;
 /// <summary>
 /// Sanitar, Kaban, Shturman, Partisan and TagillaAgro, each through its own view inside the layout.
 /// </summary>
-public class BossPagesBTests : PageTest
+public class SanitarKabanShturmanPartisanTagillaAgroTests : PageTest
 {
     private static void ClickUndo<TPage>(IRenderedComponent<MainLayout> layout) where TPage : class, IComponent =>
         IconButtons<TPage>(layout, Icons.Material.Filled.Undo).Single().ClickAndWait();

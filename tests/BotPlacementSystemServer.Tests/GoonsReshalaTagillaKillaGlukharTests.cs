@@ -7,7 +7,7 @@ using MudBlazor;
 
 namespace BotPlacementSystemServer.Tests;
 
-public class BossPagesATests : PageTest
+public class GoonsReshalaTagillaKillaGlukharTests : PageTest
 {
     private static void ClickIcon<TPage>(IRenderedComponent<MainLayout> layout, string icon) where TPage : class, IComponent =>
         Assert.Single(IconButtons<TPage>(layout, icon)).ClickAndWait();

@@ -10,7 +10,7 @@ namespace BotPlacementSystemServer.Tests;
 /// <summary>
 /// Kolontay, Zryachiy, Raiders and Rogues: pages whose class is joined from two files.
 /// </summary>
-public class SplitPagesATests : PageTest
+public class KolontayZryachiyRaiderRogueTests : PageTest
 {
     private const string Undo = Icons.Material.Filled.Undo;
     private const string Default = Icons.Material.Filled.Settings;
